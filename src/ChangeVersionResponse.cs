@@ -5,7 +5,6 @@ namespace WorkflowMsg
     using System.Xml.Schema;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using XmlManagedMsg.Helpers;
 
 
     /// <summary>

@@ -7,11 +7,7 @@ namespace WorkflowMsg {
     using System.Xml;
     using System.Xml.Schema;
     using XmlManagedMsg;
-    using CvUserTypesMsg;
     using CvEntitiesMsg;
-    using CvScheduleMsg;
-    using CvWorkspaceEntitiesMsg;
-    using CvBasicTypesMsg;
 
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace WorkflowMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(679823892)]
 	[System.Xml.Serialization.XmlRoot("Workflow_DebugGenericResp", Namespace = "", IsNullable = false)]
-	public class DebugGenericResp : XmlManagedMsg.ProcessingInfoBase
+	public class DebugGenericResp : WorkflowMsg.ProcessingInfoBase
 	{
 		private int processStepIdField;
 		

@@ -8,7 +8,6 @@ namespace WorkflowMsg
     using System.Collections.Generic;
     using XmlManagedMsg;
     using CvEntitiesMsg;
-    using OLAMsg;
     
     
     /// <summary>

@@ -6,11 +6,11 @@ namespace WorkflowMsg
     [System.Xml.Serialization.XmlRootAttribute("Workflow_GetWorkflowInputsReq", Namespace="", IsNullable=false)]
     public class GetWorkflowInputsReq : ProcessingInfoBase {
         
-        private DorreTo.UserEntity submittedByField;
+        private CvEntitiesMsg.UserEntity submittedByField;
         
         private bool submittedByFieldSpecified;
         
-        private DorreTo.WorkflowEntity workflowField;
+        private CvEntitiesMsg.WorkflowEntity workflowField;
         
         private bool workflowFieldSpecified;
         
@@ -18,7 +18,7 @@ namespace WorkflowMsg
         
         private bool waitForResponseFieldSpecified;
         
-        private DorreTo.ClientEntity clientField;
+        private CvEntitiesMsg.ClientEntity clientField;
         
         private bool clientFieldSpecified;
         
@@ -36,7 +36,7 @@ namespace WorkflowMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(5381810)]
-        public DorreTo.UserEntity submittedBy {
+        public CvEntitiesMsg.UserEntity submittedBy {
             get {
                 return this.submittedByField;
             }
@@ -56,7 +56,7 @@ namespace WorkflowMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(1824703)]
-        public DorreTo.WorkflowEntity workflow {
+        public CvEntitiesMsg.WorkflowEntity workflow {
             get {
                 return this.workflowField;
             }
@@ -96,7 +96,7 @@ namespace WorkflowMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(1242059)]
-        public DorreTo.ClientEntity client {
+        public CvEntitiesMsg.ClientEntity client {
             get {
                 return this.clientField;
             }
@@ -185,7 +185,7 @@ namespace WorkflowMsg
                     switch (fieldId) {
                         case 5381810:
                             if ((this.submittedBy == null)) {
-                                fieldValue = new DorreTo.UserEntity();
+                                fieldValue = new CvEntitiesMsg.UserEntity();
                                 return false;
                             }
                             fieldValue = this.submittedBy;
@@ -203,7 +203,7 @@ namespace WorkflowMsg
                     switch (fieldId) {
                         case 1824703:
                             if ((this.workflow == null)) {
-                                fieldValue = new DorreTo.WorkflowEntity();
+                                fieldValue = new CvEntitiesMsg.WorkflowEntity();
                                 return false;
                             }
                             fieldValue = this.workflow;
@@ -224,7 +224,7 @@ namespace WorkflowMsg
                     switch (fieldId) {
                         case 1242059:
                             if ((this.client == null)) {
-                                fieldValue = new DorreTo.ClientEntity();
+                                fieldValue = new CvEntitiesMsg.ClientEntity();
                                 return false;
                             }
                             fieldValue = this.client;
@@ -244,7 +244,7 @@ namespace WorkflowMsg
                 case 0:
                     switch (fieldId) {
                         case 5381810:
-                            this.submittedBy = ((DorreTo.UserEntity)(fieldValue));
+                            this.submittedBy = ((CvEntitiesMsg.UserEntity)(fieldValue));
                             return;
                     }
                     break;
@@ -258,7 +258,7 @@ namespace WorkflowMsg
                 case 3:
                     switch (fieldId) {
                         case 1824703:
-                            this.workflow = ((DorreTo.WorkflowEntity)(fieldValue));
+                            this.workflow = ((CvEntitiesMsg.WorkflowEntity)(fieldValue));
                             return;
                         case 11548533:
                             this.waitForResponse = ((bool)(fieldValue));
@@ -275,7 +275,7 @@ namespace WorkflowMsg
                 case 9:
                     switch (fieldId) {
                         case 1242059:
-                            this.client = ((DorreTo.ClientEntity)(fieldValue));
+                            this.client = ((CvEntitiesMsg.ClientEntity)(fieldValue));
                             return;
                         case 11488609:
                             this.timeout = ((int)(fieldValue));

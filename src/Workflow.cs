@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using System.Xml.Serialization;
-using XmlManagedMsg = global::XmlManagedMsg;
-using CvEntitiesMsg = global::CvEntitiesMsg;
 namespace WorkflowMsg 
 {
 /// <summary>

@@ -1,16 +1,9 @@
 using System;
 using System.Web;
-using System.Web.UI;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using CvEntitiesMsg;
-using CVXmlMsgProxy;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using XmlMsg;
 using System.Xml.Schema;
 
 
