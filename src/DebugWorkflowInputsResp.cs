@@ -436,16 +436,15 @@ namespace WorkflowMsg {
         /// Looks up a field by numeric id. The outer switch buckets on the last decimal digit, and
         /// the inner switch matches the exact id. For example, 10030200 % 10 = 0 and 542350 % 10 =
         /// 0 share bucket 0, while 3817041 % 10 = 1 goes to bucket 1. A new id must go under the
-        /// bucket of its own last digit, or it will never be reached here. Ids not matched fall
-        /// through to the base class. After a match that ends in break, control also reaches the
-        /// base call, so the returned bool then comes from the base class.
+        /// bucket of its own last digit, or it will never be reached here. A matched id returns its
+        /// Specified flag; ids not matched fall through to the base class.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
                 case 0: {
                     switch (fieldId) {
                         case 10030200: { 
-                            fieldValue = this.workflowVariables; break; 
+                            fieldValue = this.workflowVariables; return this.workflowVariablesFieldSpecified; 
                         }
                         case 542350: { 
                             // When the message field is null, the caller gets a fresh empty
@@ -454,102 +453,100 @@ namespace WorkflowMsg {
                             // object do not reach this message. Every nested-message and list
                             // field follows this pattern.
                             if (commCell == null) {fieldValue = new CvEntitiesMsg.CommCellEntity(); return false;} 
-                            else {fieldValue = commCell; break; };
+                            else {fieldValue = commCell; return commCellFieldSpecified; };
                         }
                     }; break;}
                 case 1: {
                     switch (fieldId) {
                         case 3817041: { 
-                            fieldValue = this.sessionId; break; 
+                            fieldValue = this.sessionId; return this.sessionIdFieldSpecified; 
                         }
                         case 8348371: { 
-                            fieldValue = this.workflowOutputs; break; 
+                            fieldValue = this.workflowOutputs; return this.workflowOutputsFieldSpecified; 
                         }
                     }; break;}
                 case 2: {
                     switch (fieldId) {
                         case 12619562: { 
-                            fieldValue = this.contextId; break; 
+                            fieldValue = this.contextId; return this.contextIdFieldSpecified; 
                         }
                         case 633272: { 
                             // jobId is returned boxed as a long, and errorCode, processStepId and
                             // status are returned boxed as int. A reader that unboxes these values
                             // must use the matching type.
-                            fieldValue = this.jobId; break; 
+                            fieldValue = this.jobId; return this.jobIdFieldSpecified; 
                         }
                     }; break;}
                 case 3: {
                     switch (fieldId) {
                         case 1824703: { 
                             if (workflow == null) {fieldValue = new CvEntitiesMsg.WorkflowEntity(); return false;} 
-                            else {fieldValue = workflow; break; };
+                            else {fieldValue = workflow; return workflowFieldSpecified; };
                         }
                         case 10268693: { 
-                            fieldValue = this.errorCode; break; 
+                            fieldValue = this.errorCode; return this.errorCodeFieldSpecified; 
                         }
                         case 1784813: { 
                             // A null activities list yields a new empty List<DebugActivity> and
-                            // false. An assigned but empty list is returned as is, and the call
-                            // continues to the base lookup.
+                            // false. An assigned but empty list is returned as is, with its flag.
                             if (activities == null) {fieldValue = new System.Collections.Generic.List<DebugActivity>(); return false;} 
-                            else {fieldValue = activities; break; };
+                            else {fieldValue = activities; return activitiesFieldSpecified; };
                         }
                     }; break;}
                 case 4: {
                     switch (fieldId) {
                         case 13027414: { 
-                            fieldValue = this.processStepId; break; 
+                            fieldValue = this.processStepId; return this.processStepIdFieldSpecified; 
                         }
                         case 12051374: { 
                             if (inputForm == null) {fieldValue = new InputForm(); return false;} 
-                            else {fieldValue = inputForm; break; };
+                            else {fieldValue = inputForm; return inputFormFieldSpecified; };
                         }
                         case 13488114: { 
-                            fieldValue = this.status; break; 
+                            fieldValue = this.status; return this.statusFieldSpecified; 
                         }
                     }; break;}
                 case 5: {
                     switch (fieldId) {
                         case 10915825: { 
                             if (debugLog == null) {fieldValue = new System.Collections.Generic.List<string>(); return false;} 
-                            else {fieldValue = debugLog; break; };
+                            else {fieldValue = debugLog; return debugLogFieldSpecified; };
                         }
                     }; break;}
                 case 6: {
                     switch (fieldId) {
                         case 3292606: { 
                             if (transitions == null) {fieldValue = new System.Collections.Generic.List<string>(); return false;} 
-                            else {fieldValue = transitions; break; };
+                            else {fieldValue = transitions; return transitionsFieldSpecified; };
                         }
                     }; break;}
                 case 7: {
                     switch (fieldId) {
                         case 12053727: { 
-                            fieldValue = this.errorMessage; break; 
+                            fieldValue = this.errorMessage; return this.errorMessageFieldSpecified; 
                         }
                     }; break;}
                 case 8: {
                     switch (fieldId) {
                         case 15084238: { 
-                            fieldValue = this.workflowSystem; break; 
+                            fieldValue = this.workflowSystem; return this.workflowSystemFieldSpecified; 
                         }
                         case 3758728: { 
-                            fieldValue = this.workflowInputs; break; 
+                            fieldValue = this.workflowInputs; return this.workflowInputsFieldSpecified; 
                         }
                     }; break;}
                 case 9: {
                     switch (fieldId) {
                         case 10404849: { 
-                            fieldValue = this.breakpoint; break; 
+                            fieldValue = this.breakpoint; return this.breakpointFieldSpecified; 
                         }
                         case 1242059: { 
                             if (client == null) {fieldValue = new CvEntitiesMsg.ClientEntity(); return false;} 
-                            else {fieldValue = client; break; };
+                            else {fieldValue = client; return clientFieldSpecified; };
                         }
                     }; break;}
             }
-            // Reached both for ids this class does not own and for every matched case that ended
-            // in break, rather than return.
+            // Reached only for ids this class does not own.
             return base.getFieldValue(fieldId, ref fieldValue);
         }
     

@@ -198,16 +198,16 @@ public class ProcessUpdate : ProcessingInfoBase{
          if (fieldId==1408375){
             switch (attributeName){
                 case AttributeEnum.ProtoMember : return new ProtoMember(1408375) ;
-                // Each of these fields is written as an XML attribute, so the XmlElement request
+                // Each of these fields is written as an XML attribute, so the XmlAttribute request
                 // returns an XmlAttributeAttribute to match the property.
-                case AttributeEnum.XmlElement : return new XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
             }
             // Any other attribute kind on a known id returns null without asking the base class.
             return null;
          } else if (fieldId==7315945){
             switch (attributeName){
                 case AttributeEnum.ProtoMember : return new ProtoMember(7315945) ;
-                case AttributeEnum.XmlElement : return new XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
             }
             return null;
          }
@@ -216,7 +216,7 @@ public class ProcessUpdate : ProcessingInfoBase{
          if (fieldId==1181586){
             switch (attributeName){
                 case AttributeEnum.ProtoMember : return new ProtoMember(1181586) ;
-                case AttributeEnum.XmlElement : return new XmlAttributeAttribute();
+                case AttributeEnum.XmlAttribute : return new XmlAttributeAttribute();
             }
             return null;
          }

@@ -95,10 +95,9 @@ namespace WorkflowMsg {
 			case 9:
 				{
 					if(fieldId == 5218229) { // location
-						// Reading location never yields null: an empty entity is created through
-						// the setter, which also marks the field as specified, so the returned
-						// flag is true from then on even though nothing was supplied.
-						if(this.location == null) this.location = new CvEntitiesMsg.SchemaLocationEntity();
+						// An unset location hands back a fresh empty entity and false; the entity
+						// is not stored, so the field stays unset.
+						if(this.location == null) { fieldValue = new CvEntitiesMsg.SchemaLocationEntity(); return false; }
 						fieldValue = this.location;
 						return this.locationFieldSpecified;	
 					}
@@ -107,10 +106,9 @@ namespace WorkflowMsg {
 			case 5:
 				{
 					if(fieldId == 9628845) { // workflowUtility
-						// Same lazy creation as location: a first read of an unset workflowUtility
-						// stores a new entity and flips its specified flag to true before the flag
-						// is returned.
-						if(this.workflowUtility == null) this.workflowUtility = new CvEntitiesMsg.WorkflowUtilityEntity();
+						// Same as location: an unset workflowUtility hands back a fresh entity and
+						// false without storing it.
+						if(this.workflowUtility == null) { fieldValue = new CvEntitiesMsg.WorkflowUtilityEntity(); return false; }
 						fieldValue = this.workflowUtility;
 						return this.workflowUtilityFieldSpecified;	
 					}
