@@ -173,7 +173,7 @@ namespace WorkflowMsg.Tests
                     Assert.True(message.getFieldValue(id, ref read), where);
                     AssertSameValue(value, read, where);
                     AssertSameValue(value, p.GetValue(message), where);
-                    Assert.True(flag == null || (bool)flag.GetValue(message), where);
+                    Assert.True((bool)flag.GetValue(message), where);
                     Type element = ElementType(p.PropertyType);
                     if (element != null && element != typeof(string))
                     {
@@ -252,7 +252,7 @@ namespace WorkflowMsg.Tests
                 Assert.Equal(t.GetCustomAttribute<XmlRootAttribute>(), message.getClassAttribute(AttributeEnum.XmlRoot));
                 Assert.Equal(t.GetCustomAttribute<ProtoClass>().id, ((ProtoClass)message.getClassAttribute(AttributeEnum.ProtoClass)).id);
                 Assert.IsType<ProtoContract>(message.getClassAttribute(AttributeEnum.ProtoContract));
-                Assert.Equal(t.IsSerializable, message.getClassAttribute(AttributeEnum.Serializable) is SerializableAttribute);
+                Assert.IsType<SerializableAttribute>(message.getClassAttribute(AttributeEnum.Serializable));
                 Assert.Null(message.getClassAttribute(AttributeEnum.XmlAttribute));
             }
         }
@@ -278,7 +278,7 @@ namespace WorkflowMsg.Tests
                         Assert.True(read != null && read.GetType() == p.PropertyType, where);
                         Assert.Null(p.GetValue(message));
                     }
-                    Assert.True(flag == null || !(bool)flag.GetValue(message), where);
+                    Assert.False((bool)flag.GetValue(message), where);
                 }
             }
         }
