@@ -64,9 +64,8 @@ namespace WorkflowMsg
 				default:
 					return base.getFieldValue(fieldId, ref fieldValue);
 			}
-			// An id in bucket 0 other than locations returns false here without asking the base
-			// class.
-			return false;
+			// An id in bucket 0 other than locations is passed on to the base class.
+			return base.getFieldValue(fieldId, ref fieldValue);
 		}
 
 		public override void setFieldValue(int fieldId, object fieldValue)
