@@ -196,8 +196,9 @@ break;
 break;
                 default:
                     base.setFieldValue(fieldId, fieldValue);
-                    break;
+                    return;
             }
+            base.setFieldValue(fieldId, fieldValue);
         }
 
         /// <summary>
