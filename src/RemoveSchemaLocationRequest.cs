@@ -153,9 +153,8 @@ namespace WorkflowMsg
 				default:
 					return base.getFieldValue(fieldId, ref fieldValue);
 			}
-			// An id in a handled bucket that matches neither field returns false without asking
-			// the base class.
-			return false;
+			// An id in a handled bucket that matches neither field is passed to the base class.
+			return base.getFieldValue(fieldId, ref fieldValue);
 		}
 
 		public override void setFieldValue(int fieldId, object fieldValue)
