@@ -533,11 +533,10 @@ namespace WorkflowMsg
                 }
             }
 
-            // Identifiers not declared by this class end here with null and false. Unlike
-            // setFieldValue and getFieldDef, this method does not delegate to the base class, so
-            // fields inherited from ProcessingInfoBase are not readable through this override.
-            fieldValue = null;
-            return false;
+            // Identifiers not declared by this class are delegated to the base class, like
+            // setFieldValue and getFieldDef, so fields inherited from ProcessingInfoBase are
+            // readable through this override.
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         /// <summary>
