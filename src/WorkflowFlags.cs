@@ -1,11 +1,12 @@
+using System;
 using System.Xml.Serialization;
 
 namespace WorkflowMsg
 {
     /// <summary>
-    /// Values are distinct powers of two. Without the Flags attribute, XmlSerializer rejects
-    /// combined values.
+    /// Values are distinct powers of two.
     /// </summary>
+    [Flags]
     [XmlType]
     public enum WorkflowFlags
     {
