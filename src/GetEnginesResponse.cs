@@ -103,8 +103,9 @@ break;
 break;
                 default:
                     base.setFieldValue(fieldId, fieldValue);
-                    break;
+                    return;
             }
+            base.setFieldValue(fieldId, fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)

@@ -198,8 +198,9 @@ break;
 break;
                 default:
                     base.setFieldValue(fieldId, fieldValue);
-                    break;
+                    return;
             }
+            base.setFieldValue(fieldId, fieldValue);
         }
 
         /// <summary>
