@@ -155,6 +155,15 @@ namespace WorkflowMsg.Tests
                     AssertSameValue(p.GetValue(message), p.GetValue(read), where);
                 }
             }
+            // Bit enums write a combined value too.
+            foreach (Enum combined in new Enum[] { WorkflowFlags.DISABLED | WorkflowFlags.HIDDEN, DeploymentFlags.INTERACTIVE | DeploymentFlags.WEB_HIDDEN,
+                                                   ProcessFlags.ERRORS | ProcessFlags.GLOBAL_LOCK, StepFlags.INTERACTIVE | StepFlags.BREAKPOINT })
+            {
+                XmlSerializer serializer = new XmlSerializer(combined.GetType());
+                StringWriter writer = new StringWriter();
+                serializer.Serialize(writer, combined);
+                Assert.Equal(combined, serializer.Deserialize(new StringReader(writer.ToString())));
+            }
         }
 
         [Fact]
