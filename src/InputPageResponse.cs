@@ -214,8 +214,7 @@ namespace WorkflowMsg {
         public override XmlManagedMsg.Cdef getClassDef() {
             // Uses the same numeric id as the ProtoClass attribute on the class. If the two
             // disagree, type lookup by id and by attribute would diverge.
-            XmlManagedMsg.Cdef propDef = new XmlManagedMsg.Cdef("InputPageResponse", "WorkflowMsg", 673278138);
-            return propDef;
+            return new XmlManagedMsg.Cdef("InputPageResponse", "WorkflowMsg", 673278138);
         }
         
         /// <summary>
@@ -227,8 +226,8 @@ namespace WorkflowMsg {
             // The last decimal digit of the id picks the branch before the exact id is compared.
             // For example 16472010 % 10 is 0 and 1242059 % 10 is 9. A new field must be placed
             // under the branch for its own last digit, or it will fall through to the base class.
-            int index1 = (fieldId  % 10);
-            if((index1 == 0)) {
+            int fieldIndex = (fieldId  % 10);
+            if((fieldIndex == 0)) {
                 if((fieldId == 16472010)) {
                     // A null message field yields a fresh empty instance, so the caller always
                     // gets a non-null object. The false return tells the caller that the instance
@@ -252,7 +251,7 @@ namespace WorkflowMsg {
                     return this.commCellFieldSpecified;
                 }
             }
-            else if ((index1 == 1)) {
+            else if ((fieldIndex == 1)) {
                 if(fieldId == 3817041) {
                     // For string fields, null is passed back as is. The return value depends only
                     // on whether the setter ran, so an explicit null assignment still reports
@@ -261,7 +260,7 @@ namespace WorkflowMsg {
                     return this.sessionIdFieldSpecified;
                 }
             }
-            else if ((index1 == 2)) {
+            else if ((fieldIndex == 2)) {
                 if((fieldId == 633272)) {
                     // Value-type fields report their default of 0 with false until the setter
                     // runs. This is how a caller tells an unset 0 apart from an assigned 0.
@@ -273,7 +272,7 @@ namespace WorkflowMsg {
                     return this.contextIdFieldSpecified;
                 }
             }
-            else if ((index1 == 3)) {
+            else if ((fieldIndex == 3)) {
                 if(fieldId == 1824703) {
                     if ((this.workflow == null)) {
                         fieldValue = new CvEntitiesMsg.WorkflowEntity();
@@ -283,13 +282,13 @@ namespace WorkflowMsg {
                     return this.workflowFieldSpecified;
                 }
             }
-            else if ((index1 == 4)) {
+            else if ((fieldIndex == 4)) {
                 if(fieldId == 13027414) {
                     fieldValue = this.processStepId;
                     return this.processStepIdFieldSpecified;
                 }
             }
-            else if ((index1 == 9)) {
+            else if ((fieldIndex == 9)) {
                 if(fieldId == 1242059) {
                     if ((this.client == null)) {
                         fieldValue = new CvEntitiesMsg.ClientEntity();
@@ -310,8 +309,8 @@ namespace WorkflowMsg {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Uses the same last-digit dispatch as getFieldValue. Both methods must list the same
             // ids under the same digits.
-            int index1 = (fieldId  % 10);
-            if((index1 == 0)) {
+            int fieldIndex = (fieldId  % 10);
+            if((fieldIndex == 0)) {
                 if((fieldId == 16472010)) {
                     // Going through the public setter marks the field as specified, even when
                     // fieldValue is null.
@@ -323,13 +322,13 @@ namespace WorkflowMsg {
                     return;
                 }
             }
-            else if ((index1 == 1)) {
+            else if ((fieldIndex == 1)) {
                 if(fieldId == 3817041) {
                     this.sessionId = ((string)(fieldValue));
                     return;
                 }
             }
-            else if ((index1 == 2)) {
+            else if ((fieldIndex == 2)) {
                 if((fieldId == 633272)) {
                     // The boxed value must be exactly a long. A boxed int fails to unbox here,
                     // even though the two types are numerically compatible.
@@ -341,20 +340,20 @@ namespace WorkflowMsg {
                     return;
                 }
             }
-            else if ((index1 == 3)) {
+            else if ((fieldIndex == 3)) {
                 if(fieldId == 1824703) {
                     this.workflow = ((CvEntitiesMsg.WorkflowEntity)(fieldValue));
                     return;
                 }
             }
-            else if ((index1 == 4)) {
+            else if ((fieldIndex == 4)) {
                 if(fieldId == 13027414) {
                     // The boxed value must be exactly an int.
                     this.processStepId = ((int)(fieldValue));
                     return;
                 }
             }
-            else if ((index1 == 9)) {
+            else if ((fieldIndex == 9)) {
                 if(fieldId == 1242059) {
                     this.client = ((CvEntitiesMsg.ClientEntity)(fieldValue));
                     return;
@@ -425,49 +424,41 @@ namespace WorkflowMsg {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Uses the same last-digit dispatch as getFieldValue and setFieldValue.
-            int index1 = (fieldId  % 10);
-            if((index1 == 0)) {
+            int fieldIndex = (fieldId  % 10);
+            if((fieldIndex == 0)) {
                 if((fieldId == 16472010)) {
-                    XmlManagedMsg.Fdef mDef_0088 = new XmlManagedMsg.Fdef("input", XmlManagedMsg.PrimitiveType.Message, 16472010, false, false);
-                    return mDef_0088;
+                    return new XmlManagedMsg.Fdef("input", XmlManagedMsg.PrimitiveType.Message, 16472010, false, false);
                 }
                 if((fieldId == 542350)) {
-                    XmlManagedMsg.Fdef propDef = new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Message, 542350, false, false);
-                    return propDef;
+                    return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Message, 542350, false, false);
                 }
             }
-            else if ((index1 == 1)) {
+            else if ((fieldIndex == 1)) {
                 if(fieldId == 3817041) {
-                    XmlManagedMsg.Fdef mDef_0089 = new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.String, 3817041, false, false);
-                    return mDef_0089;
+                    return new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.String, 3817041, false, false);
                 }
             }
-            else if ((index1 == 2)) {
+            else if ((fieldIndex == 2)) {
                 if((fieldId == 633272)) {
-                    XmlManagedMsg.Fdef mDef_0091 = new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LongInteger, 633272, false, false);
-                    return mDef_0091;
+                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LongInteger, 633272, false, false);
                 }
                 if((fieldId == 12619562)) {
-                    XmlManagedMsg.Fdef mDef_0090 = new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String, 12619562, false, false);
-                    return mDef_0090;
+                    return new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String, 12619562, false, false);
                 }
             }
-            else if ((index1 == 3)) {
+            else if ((fieldIndex == 3)) {
                 if(fieldId == 1824703) {
-                    XmlManagedMsg.Fdef mDef_0092 = new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.Message, 1824703, false, false);
-                    return mDef_0092;
+                    return new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.Message, 1824703, false, false);
                 }
             }
-            else if ((index1 == 4)) {
+            else if ((fieldIndex == 4)) {
                 if(fieldId == 13027414) {
-                    XmlManagedMsg.Fdef mDef_0093 = new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.Integer, 13027414, false, false);
-                    return mDef_0093;
+                    return new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.Integer, 13027414, false, false);
                 }
             }
-            else if ((index1 == 9)) {
+            else if ((fieldIndex == 9)) {
                 if(fieldId == 1242059) {
-                    XmlManagedMsg.Fdef mDef_0094 = new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Message, 1242059, false, false);
-                    return mDef_0094;
+                    return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Message, 1242059, false, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -498,109 +489,97 @@ namespace WorkflowMsg {
         /// field does not carry returns null rather than deferring to the base class.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            int index1 = (fieldId  % 10);
-            if((index1 == 0)) {
+            int fieldIndex = (fieldId  % 10);
+            if((fieldIndex == 0)) {
                 if((fieldId == 16472010)) {
                     if((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                        XmlManagedMsg.ProtoMember mAttr_0032 = new XmlManagedMsg.ProtoMember(16472010);
-                        return mAttr_0032;
+                        return new XmlManagedMsg.ProtoMember(16472010);
                     }
                     if((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {
-                        System.Xml.Serialization.XmlElementAttribute mAttr_0033 = new System.Xml.Serialization.XmlElementAttribute();
+                        System.Xml.Serialization.XmlElementAttribute xmlElement = new System.Xml.Serialization.XmlElementAttribute();
                         // Matches Form=Unqualified on the property, so child elements are written
                         // without a namespace prefix.
-                        mAttr_0033.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                        return mAttr_0033;
+                        xmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return xmlElement;
                     }
                     return null;
                 }
                 if((fieldId == 542350)) {
                     if((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                        XmlManagedMsg.ProtoMember mAttr_0030 = new XmlManagedMsg.ProtoMember(542350);
-                        return mAttr_0030;
+                        return new XmlManagedMsg.ProtoMember(542350);
                     }
                     if((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {
-                        System.Xml.Serialization.XmlElementAttribute mAttr_0031 = new System.Xml.Serialization.XmlElementAttribute();
-                        mAttr_0031.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                        return mAttr_0031;
+                        System.Xml.Serialization.XmlElementAttribute xmlElement = new System.Xml.Serialization.XmlElementAttribute();
+                        xmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return xmlElement;
                     }
                     return null;
                 }
             }
-            else if ((index1 == 1)) {
+            else if ((fieldIndex == 1)) {
                 if(fieldId == 3817041) {
                     if((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                        XmlManagedMsg.ProtoMember mAttr_0034 = new XmlManagedMsg.ProtoMember(3817041);
-                        return mAttr_0034;
+                        return new XmlManagedMsg.ProtoMember(3817041);
                     }
                     if((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
-                        System.Xml.Serialization.XmlAttributeAttribute mAttr_0035 = new System.Xml.Serialization.XmlAttributeAttribute();
-                        return mAttr_0035;
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
                 }
             }
-            else if ((index1 == 2)) {
+            else if ((fieldIndex == 2)) {
                 if((fieldId == 633272)) {
                     if((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                        XmlManagedMsg.ProtoMember mAttr_0038 = new XmlManagedMsg.ProtoMember(633272);
-                        return mAttr_0038;
+                        return new XmlManagedMsg.ProtoMember(633272);
                     }
                     if((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
-                        System.Xml.Serialization.XmlAttributeAttribute mAttr_0039 = new System.Xml.Serialization.XmlAttributeAttribute();
-                        return mAttr_0039;
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
                 }
                 if((fieldId == 12619562)) {
                     if((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                        XmlManagedMsg.ProtoMember mAttr_0036 = new XmlManagedMsg.ProtoMember(12619562);
-                        return mAttr_0036;
+                        return new XmlManagedMsg.ProtoMember(12619562);
                     }
                     if((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
-                        System.Xml.Serialization.XmlAttributeAttribute mAttr_0037 = new System.Xml.Serialization.XmlAttributeAttribute();
-                        return mAttr_0037;
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
                 }
             }
-            else if ((index1 == 3)) {
+            else if ((fieldIndex == 3)) {
                 if(fieldId == 1824703) {
                     if((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                        XmlManagedMsg.ProtoMember mAttr_0040 = new XmlManagedMsg.ProtoMember(1824703);
-                        return mAttr_0040;
+                        return new XmlManagedMsg.ProtoMember(1824703);
                     }
                     if((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {
-                        System.Xml.Serialization.XmlElementAttribute mAttr_0041 = new System.Xml.Serialization.XmlElementAttribute();
-                        mAttr_0041.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                        return mAttr_0041;
+                        System.Xml.Serialization.XmlElementAttribute xmlElement = new System.Xml.Serialization.XmlElementAttribute();
+                        xmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return xmlElement;
                     }
                     return null;
                 }
             }
-            else if ((index1 == 4)) {
+            else if ((fieldIndex == 4)) {
                 if(fieldId == 13027414) {
                     if((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                        XmlManagedMsg.ProtoMember mAttr_0042 = new XmlManagedMsg.ProtoMember(13027414);
-                        return mAttr_0042;
+                        return new XmlManagedMsg.ProtoMember(13027414);
                     }
                     if((attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute)) {
-                        System.Xml.Serialization.XmlAttributeAttribute mAttr_0043 = new System.Xml.Serialization.XmlAttributeAttribute();
-                        return mAttr_0043;
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
                 }
             }
-            else if ((index1 == 9)) {
+            else if ((fieldIndex == 9)) {
                 if(fieldId == 1242059) {
                     if((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                        XmlManagedMsg.ProtoMember mAttr_0044 = new XmlManagedMsg.ProtoMember(1242059);
-                        return mAttr_0044;
+                        return new XmlManagedMsg.ProtoMember(1242059);
                     }
                     if((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {
-                        System.Xml.Serialization.XmlElementAttribute mAttr_0045 = new System.Xml.Serialization.XmlElementAttribute();
-                        mAttr_0045.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-                        return mAttr_0045;
+                        System.Xml.Serialization.XmlElementAttribute xmlElement = new System.Xml.Serialization.XmlElementAttribute();
+                        xmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                        return xmlElement;
                     }
                     return null;
                 }
@@ -614,25 +593,22 @@ namespace WorkflowMsg {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             if((attributeName == XmlManagedMsg.AttributeEnum.ProtoContract)) {
-                XmlManagedMsg.ProtoContract mAttr_0014 = new XmlManagedMsg.ProtoContract();
-                return mAttr_0014;
+                return new XmlManagedMsg.ProtoContract();
             }
             if((attributeName == XmlManagedMsg.AttributeEnum.ProtoClass)) {
-                XmlManagedMsg.ProtoClass mAttr_0015 = new XmlManagedMsg.ProtoClass(673278138);
-                return mAttr_0015;
+                return new XmlManagedMsg.ProtoClass(673278138);
             }
             if((attributeName == XmlManagedMsg.AttributeEnum.Serializable)) {
-                System.SerializableAttribute mAttr_0016 = new System.SerializableAttribute();
-                return mAttr_0016;
+                return new System.SerializableAttribute();
             }
             if((attributeName == XmlManagedMsg.AttributeEnum.XmlRoot)) {
                 // The XML root name "Workflow_InputPageResponse" differs from the class name.
                 // Serialized documents use the root name, while getClassDef reports the class
                 // name.
-                System.Xml.Serialization.XmlRootAttribute mAttr_0017 = new System.Xml.Serialization.XmlRootAttribute("Workflow_InputPageResponse");
-                mAttr_0017.Namespace = "";
-                mAttr_0017.IsNullable = false;
-                return mAttr_0017;
+                System.Xml.Serialization.XmlRootAttribute xmlRoot = new System.Xml.Serialization.XmlRootAttribute("Workflow_InputPageResponse");
+                xmlRoot.Namespace = "";
+                xmlRoot.IsNullable = false;
+                return xmlRoot;
             }
             return null;
         }

@@ -852,9 +852,9 @@ namespace WorkflowMsg
 						// XmlElement attributes. The scalar fields below are XML attributes
 						// instead.
 						if ((attributeName == AttributeEnum.XML_ELEMENT_ATTRIBUTE)) {
-							System.Xml.Serialization.XmlElementAttribute val_2 = new XmlElementAttribute();
-							val_2.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-							return val_2;
+							System.Xml.Serialization.XmlElementAttribute xmlElement = new XmlElementAttribute();
+							xmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+							return xmlElement;
 						}
 						return null;
 					}
@@ -863,9 +863,9 @@ namespace WorkflowMsg
 							return new ProtoMember(542350);
 						}
 						if ((attributeName == AttributeEnum.XML_ELEMENT_ATTRIBUTE)) {
-							System.Xml.Serialization.XmlElementAttribute val_4 = new XmlElementAttribute();
-							val_4.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-							return val_4;
+							System.Xml.Serialization.XmlElementAttribute xmlElement = new XmlElementAttribute();
+							xmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+							return xmlElement;
 						}
 						return null;
 					}
@@ -1016,9 +1016,9 @@ namespace WorkflowMsg
 							return new ProtoMember(1242059);
 						}
 						if ((attributeName == AttributeEnum.XML_ELEMENT_ATTRIBUTE)) {
-							System.Xml.Serialization.XmlElementAttribute val_26 = new XmlElementAttribute();
-							val_26.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
-							return val_26;
+							System.Xml.Serialization.XmlElementAttribute xmlElement = new XmlElementAttribute();
+							xmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+							return xmlElement;
 						}
 						return null;
 					}
@@ -1045,10 +1045,10 @@ namespace WorkflowMsg
 			if ((attributeName == AttributeEnum.XML_ROOT)) {
 				// The root name and empty namespace must match the XmlRoot attribute on the class,
 				// or generic and attribute-driven serialization will disagree.
-				System.Xml.Serialization.XmlRootAttribute val_0 = new XmlRootAttribute("Workflow_SetWebFormInteractionRequest");
-				val_0.Namespace = "";
-				val_0.IsNullable = false;
-				return val_0;
+				System.Xml.Serialization.XmlRootAttribute xmlRoot = new XmlRootAttribute("Workflow_SetWebFormInteractionRequest");
+				xmlRoot.Namespace = "";
+				xmlRoot.IsNullable = false;
+				return xmlRoot;
 			}
 			return null;
 		}

@@ -414,10 +414,10 @@ public class CustomCommandDefinition : ProcessingInfoBase
 			case AttributeEnum.ProtoContract:
 				return new ProtoContract();
 			case AttributeEnum.XmlRoot:
-				XmlRootAttribute xmlRootAttribute1 = new XmlRootAttribute("Workflow_CustomCommandDefinition");
-				xmlRootAttribute1.Namespace = "";
-				xmlRootAttribute1.IsNullable = false;
-				return xmlRootAttribute1;
+				XmlRootAttribute xmlRoot = new XmlRootAttribute("Workflow_CustomCommandDefinition");
+				xmlRoot.Namespace = "";
+				xmlRoot.IsNullable = false;
+				return xmlRoot;
 			default:
 				return null;
 		}
@@ -1135,10 +1135,10 @@ public class CustomRemoteCommandDefinition : ProcessingInfoBase
 			case AttributeEnum.ProtoContract:
 				return new ProtoContract();
 			case AttributeEnum.XmlRoot:
-				XmlRootAttribute xmlRootAttribute1 = new XmlRootAttribute("Workflow_CustomRemoteCommandDefinition");
-				xmlRootAttribute1.Namespace = "";
-				xmlRootAttribute1.IsNullable = false;
-				return xmlRootAttribute1;
+				XmlRootAttribute xmlRoot = new XmlRootAttribute("Workflow_CustomRemoteCommandDefinition");
+				xmlRoot.Namespace = "";
+				xmlRoot.IsNullable = false;
+				return xmlRoot;
 			default:
 				return null;
 		}
