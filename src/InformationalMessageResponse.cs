@@ -785,38 +785,22 @@ namespace WorkflowMsg
     /// with getFieldDef and getAllFields.
     /// </summary>
     public override int getNameToFieldId(string fieldName) {
-      const string key0 = "reactForm";
-      const string key1 = "workflow";
-      const string key2 = "commCell";
-      const string key3 = "contextId";
-      const string key4 = "sessionId";
-      const string key5 = "message";
-      const string key6 = "title";
-      const string key7 = "processStepId";
-      const string key8 = "dialogType";
-      const string key9 = "jobId";
-      const string key10 = "iconType";
-      const string key11 = "client";
-      const string key12 = "html";
-      const string key13 = "actions";
-      const string key14 = "properties";
-
       switch(fieldName) {
-        case key0: { return 33507; }
-        case key1: { return 1824703; }
-        case key2: { return 542350; }
-        case key3: { return 12619562; }
-        case key4: { return 3817041; }
-        case key5: { return 15400967; }
-        case key6: { return 9708120; }
-        case key7: { return 13027414; }
-        case key8: { return 7478434; }
-        case key9: { return 633272; }
-        case key10: { return 285523; }
-        case key11: { return 1242059; }
-        case key12: { return 3213227; }
-        case key13: { return 12601597; }
-        case key14: { return 13471027; }
+        case "reactForm": { return 33507; }
+        case "workflow": { return 1824703; }
+        case "commCell": { return 542350; }
+        case "contextId": { return 12619562; }
+        case "sessionId": { return 3817041; }
+        case "message": { return 15400967; }
+        case "title": { return 9708120; }
+        case "processStepId": { return 13027414; }
+        case "dialogType": { return 7478434; }
+        case "jobId": { return 633272; }
+        case "iconType": { return 285523; }
+        case "client": { return 1242059; }
+        case "html": { return 3213227; }
+        case "actions": { return 12601597; }
+        case "properties": { return 13471027; }
       }
       return base.getNameToFieldId(fieldName);
     }

@@ -324,12 +324,9 @@ namespace WorkflowMsg
     /// Names are case-sensitive. Unmatched names are resolved by the base class.
     /// </summary>
     public override int getNameToFieldId(string fieldName) {
-      const string key0 = "validateForm";
-      const string key1 = "name";
-
       switch(fieldName) {
-        case key0: { return 7085818; }
-        case key1: { return 3373707; }
+        case "validateForm": { return 7085818; }
+        case "name": { return 3373707; }
       }
       return base.getNameToFieldId(fieldName);
     }
