@@ -594,19 +594,19 @@ namespace WorkflowMsg
         /// unlike the order of the properties.
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields(){
-			List<Fdef> tmpMap = base.getAllFields();
-            tmpMap.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64,633272, false, false));
-            tmpMap.Add(new XmlManagedMsg.Fdef("workflowInputs", XmlManagedMsg.PrimitiveType.String,3758728, false, false));
-            tmpMap.Add(new XmlManagedMsg.Fdef("workflowVariables", XmlManagedMsg.PrimitiveType.String,10030200, false, false));
-            tmpMap.Add(new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.String,5188092, false, false));
-            tmpMap.Add(new XmlManagedMsg.Fdef("waitForResponse", XmlManagedMsg.PrimitiveType.Bool,11548533, false, false));
-            tmpMap.Add(new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String,12619562, false, false));
-            tmpMap.Add(new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.String,3817041, false, false));
-            tmpMap.Add(new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.Int32,11488609, false, false));
-            tmpMap.Add(new XmlManagedMsg.Fdef("submittedBy", XmlManagedMsg.PrimitiveType.ComplexType,5381810, false, false));
-            tmpMap.Add(new XmlManagedMsg.Fdef("activity", XmlManagedMsg.PrimitiveType.ComplexType,4977423, false, false));
-            tmpMap.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.ComplexType,1242059, false, false));
-			return tmpMap;
+			List<Fdef> fieldDefs = base.getAllFields();
+            fieldDefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64,633272, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("workflowInputs", XmlManagedMsg.PrimitiveType.String,3758728, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("workflowVariables", XmlManagedMsg.PrimitiveType.String,10030200, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.String,5188092, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("waitForResponse", XmlManagedMsg.PrimitiveType.Bool,11548533, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String,12619562, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.String,3817041, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.Int32,11488609, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("submittedBy", XmlManagedMsg.PrimitiveType.ComplexType,5381810, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("activity", XmlManagedMsg.PrimitiveType.ComplexType,4977423, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.ComplexType,1242059, false, false));
+			return fieldDefs;
         }
 
         /// <summary>
