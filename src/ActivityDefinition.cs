@@ -1357,127 +1357,127 @@ public override XmlManagedMsg.Fdef  getFieldDef(int fieldId) {
 	switch (fieldId % 10) {
 		case 0:
 			if (fieldId == 6823520  /* originalStyle */ ) {
-			return new XmlManagedMsg.Fdef("originalStyle", XmlManagedMsg.PrimitiveType.DString, (uint)6823520, false, false);
+			return new XmlManagedMsg.Fdef("originalStyle", XmlManagedMsg.PrimitiveType.DString, 6823520, false, false);
 			}
 			if (fieldId == 120  /* x */ ) {
-			return new XmlManagedMsg.Fdef("x", XmlManagedMsg.PrimitiveType.DInt32, (uint)120, false, false);
+			return new XmlManagedMsg.Fdef("x", XmlManagedMsg.PrimitiveType.DInt32, 120, false, false);
 			}
 			break;
 		case 1:
 			if (fieldId == 10040221  /* onExit */ ) {
-			return new XmlManagedMsg.Fdef("onExit", XmlManagedMsg.PrimitiveType.Class, (uint)10040221, false, false);
+			return new XmlManagedMsg.Fdef("onExit", XmlManagedMsg.PrimitiveType.Class, 10040221, false, false);
 			}
 			if (fieldId == 2872941  /* displayName */ ) {
-			return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.DString, (uint)2872941, false, false);
+			return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.DString, 2872941, false, false);
 			}
 			if (fieldId == 2759591  /* webProperties */ ) {
-			return new XmlManagedMsg.Fdef("webProperties", XmlManagedMsg.PrimitiveType.DString, (uint)2759591, false, false);
+			return new XmlManagedMsg.Fdef("webProperties", XmlManagedMsg.PrimitiveType.DString, 2759591, false, false);
 			}
 			if (fieldId == 4929041  /* namespaceUri */ ) {
-			return new XmlManagedMsg.Fdef("namespaceUri", XmlManagedMsg.PrimitiveType.DString, (uint)4929041, false, false);
+			return new XmlManagedMsg.Fdef("namespaceUri", XmlManagedMsg.PrimitiveType.DString, 4929041, false, false);
 			}
 			if (fieldId == 121  /* y */ ) {
-			return new XmlManagedMsg.Fdef("y", XmlManagedMsg.PrimitiveType.DInt32, (uint)121, false, false);
+			return new XmlManagedMsg.Fdef("y", XmlManagedMsg.PrimitiveType.DInt32, 121, false, false);
 			}
 			break;
 		case 2:
 			if (fieldId == 4727552  /* jobMode */ ) {
-			return new XmlManagedMsg.Fdef("jobMode", XmlManagedMsg.PrimitiveType.DBool, (uint)4727552, false, false);
+			return new XmlManagedMsg.Fdef("jobMode", XmlManagedMsg.PrimitiveType.DBool, 4727552, false, false);
 			}
 			if (fieldId == 14933822  /* commented */ ) {
-			return new XmlManagedMsg.Fdef("commented", XmlManagedMsg.PrimitiveType.DBool, (uint)14933822, false, false);
+			return new XmlManagedMsg.Fdef("commented", XmlManagedMsg.PrimitiveType.DBool, 14933822, false, false);
 			}
 			if (fieldId == 11158922  /* serviceLocation */ ) {
-			return new XmlManagedMsg.Fdef("serviceLocation", XmlManagedMsg.PrimitiveType.DString, (uint)11158922, false, false);
+			return new XmlManagedMsg.Fdef("serviceLocation", XmlManagedMsg.PrimitiveType.DString, 11158922, false, false);
 			}
 			if (fieldId == 5188092  /* uniqueName */ ) {
-			return new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.DString, (uint)5188092, false, false);
+			return new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.DString, 5188092, false, false);
 			}
 			break;
 		case 3:
 			if (fieldId == 13924123  /* waitSetting */ ) {
-			return new XmlManagedMsg.Fdef("waitSetting", XmlManagedMsg.PrimitiveType.DBool, (uint)13924123, false, false);
+			return new XmlManagedMsg.Fdef("waitSetting", XmlManagedMsg.PrimitiveType.DBool, 13924123, false, false);
 			}
 			if (fieldId == 3894613  /* transition */ ) {
-			return new XmlManagedMsg.Fdef("transition", XmlManagedMsg.PrimitiveType.Class, (uint)3894613, true, false);
+			return new XmlManagedMsg.Fdef("transition", XmlManagedMsg.PrimitiveType.Class, 3894613, true, false);
 			}
 			if (fieldId == 8969273  /* onEnter */ ) {
-			return new XmlManagedMsg.Fdef("onEnter", XmlManagedMsg.PrimitiveType.Class, (uint)8969273, false, false);
+			return new XmlManagedMsg.Fdef("onEnter", XmlManagedMsg.PrimitiveType.Class, 8969273, false, false);
 			}
 			break;
 		case 4:
 			if (fieldId == 8386164  /* superProcess */ ) {
-			return new XmlManagedMsg.Fdef("superProcess", XmlManagedMsg.PrimitiveType.Class, (uint)8386164, false, false);
+			return new XmlManagedMsg.Fdef("superProcess", XmlManagedMsg.PrimitiveType.Class, 8386164, false, false);
 			}
 			if (fieldId == 871824  /* activitySchema */ ) {
-			return new XmlManagedMsg.Fdef("activitySchema", XmlManagedMsg.PrimitiveType.Class, (uint)871824, false, false);
+			return new XmlManagedMsg.Fdef("activitySchema", XmlManagedMsg.PrimitiveType.Class, 871824, false, false);
 			}
 			break;
 		case 5:
 			if (fieldId == 7315945  /* inputs */ ) {
-			return new XmlManagedMsg.Fdef("inputs", XmlManagedMsg.PrimitiveType.DString, (uint)7315945, true, false);
+			return new XmlManagedMsg.Fdef("inputs", XmlManagedMsg.PrimitiveType.DString, 7315945, true, false);
 			}
 			if (fieldId == 3707175  /* height */ ) {
-			return new XmlManagedMsg.Fdef("height", XmlManagedMsg.PrimitiveType.DInt32, (uint)3707175, false, false);
+			return new XmlManagedMsg.Fdef("height", XmlManagedMsg.PrimitiveType.DInt32, 3707175, false, false);
 			}
 			if (fieldId == 1408375  /* variables */ ) {
-			return new XmlManagedMsg.Fdef("variables", XmlManagedMsg.PrimitiveType.DString, (uint)1408375, false, false);
+			return new XmlManagedMsg.Fdef("variables", XmlManagedMsg.PrimitiveType.DString, 1408375, false, false);
 			}
 			if (fieldId == 9117105  /* style */ ) {
-			return new XmlManagedMsg.Fdef("style", XmlManagedMsg.PrimitiveType.DString, (uint)9117105, false, false);
+			return new XmlManagedMsg.Fdef("style", XmlManagedMsg.PrimitiveType.DString, 9117105, false, false);
 			}
 			break;
 		case 6:
 			if (fieldId == 1181586  /* outputs */ ) {
-			return new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.Class, (uint)1181586, false, false);
+			return new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.Class, 1181586, false, false);
 			}
 			if (fieldId == 15388386  /* interactive */ ) {
-			return new XmlManagedMsg.Fdef("interactive", XmlManagedMsg.PrimitiveType.DBool, (uint)15388386, false, false);
+			return new XmlManagedMsg.Fdef("interactive", XmlManagedMsg.PrimitiveType.DBool, 15388386, false, false);
 			}
 			if (fieldId == 3507196  /* description */ ) {
-			return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.DString, (uint)3507196, false, false);
+			return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.DString, 3507196, false, false);
 			}
 			if (fieldId == 10318276  /* continueOnFailure */ ) {
-			return new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.DBool, (uint)10318276, false, false);
+			return new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.DBool, 10318276, false, false);
 			}
 			if (fieldId == 5144296  /* created */ ) {
-			return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.DInt64, (uint)5144296, false, false);
+			return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.DInt64, 5144296, false, false);
 			}
 			if (fieldId == 16590926  /* skipAttempt */ ) {
-			return new XmlManagedMsg.Fdef("skipAttempt", XmlManagedMsg.PrimitiveType.DBool, (uint)16590926, false, false);
+			return new XmlManagedMsg.Fdef("skipAttempt", XmlManagedMsg.PrimitiveType.DBool, 16590926, false, false);
 			}
 			break;
 		case 7:
 			if (fieldId == 3373707  /* name */ ) {
-			return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.DString, (uint)3373707, false, false);
+			return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.DString, 3373707, false, false);
 			}
 			if (fieldId == 13471027  /* properties */ ) {
-			return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.Class, (uint)13471027, false, false);
+			return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.Class, 13471027, false, false);
 			}
 			break;
 		case 8:
 			if (fieldId == 756168  /* maxRestarts */ ) {
-			return new XmlManagedMsg.Fdef("maxRestarts", XmlManagedMsg.PrimitiveType.DInt32, (uint)756168, false, false);
+			return new XmlManagedMsg.Fdef("maxRestarts", XmlManagedMsg.PrimitiveType.DInt32, 756168, false, false);
 			}
 			if (fieldId == 12463558  /* width */ ) {
-			return new XmlManagedMsg.Fdef("width", XmlManagedMsg.PrimitiveType.DInt32, (uint)12463558, false, false);
+			return new XmlManagedMsg.Fdef("width", XmlManagedMsg.PrimitiveType.DInt32, 12463558, false, false);
 			}
 			if (fieldId == 13199348  /* restartInterval */ ) {
-			return new XmlManagedMsg.Fdef("restartInterval", XmlManagedMsg.PrimitiveType.DInt32, (uint)13199348, false, false);
+			return new XmlManagedMsg.Fdef("restartInterval", XmlManagedMsg.PrimitiveType.DInt32, 13199348, false, false);
 			}
 			break;
 		case 9:
 			if (fieldId == 14759329  /* schema */ ) {
-			return new XmlManagedMsg.Fdef("schema", XmlManagedMsg.PrimitiveType.DString, (uint)14759329, false, false);
+			return new XmlManagedMsg.Fdef("schema", XmlManagedMsg.PrimitiveType.DString, 14759329, false, false);
 			}
 			if (fieldId == 11488609  /* timeout */ ) {
-			return new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.DInt32, (uint)11488609, false, false);
+			return new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.DInt32, 11488609, false, false);
 			}
 			if (fieldId == 11053699  /* repeatUntil */ ) {
-			return new XmlManagedMsg.Fdef("repeatUntil", XmlManagedMsg.PrimitiveType.DString, (uint)11053699, false, false);
+			return new XmlManagedMsg.Fdef("repeatUntil", XmlManagedMsg.PrimitiveType.DString, 11053699, false, false);
 			}
 			if (fieldId == 10404849  /* breakpoint */ ) {
-			return new XmlManagedMsg.Fdef("breakpoint", XmlManagedMsg.PrimitiveType.DBool, (uint)10404849, false, false);
+			return new XmlManagedMsg.Fdef("breakpoint", XmlManagedMsg.PrimitiveType.DBool, 10404849, false, false);
 			}
 			break;
 	}
@@ -1490,41 +1490,41 @@ public override XmlManagedMsg.Fdef  getFieldDef(int fieldId) {
 /// </summary>
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef>  getAllFields() { 
 	System.Collections.Generic.List <XmlManagedMsg.Fdef> msgdef = base.getAllFields();
-	msgdef.Add(new XmlManagedMsg.Fdef("schema", XmlManagedMsg.PrimitiveType.DString, (uint)14759329, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("maxRestarts", XmlManagedMsg.PrimitiveType.DInt32, (uint)756168, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.DString, (uint)2872941, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("interactive", XmlManagedMsg.PrimitiveType.DBool, (uint)15388386, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("originalStyle", XmlManagedMsg.PrimitiveType.DString, (uint)6823520, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("jobMode", XmlManagedMsg.PrimitiveType.DBool, (uint)4727552, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.DString, (uint)3507196, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("webProperties", XmlManagedMsg.PrimitiveType.DString, (uint)2759591, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.DInt32, (uint)11488609, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("waitSetting", XmlManagedMsg.PrimitiveType.DBool, (uint)13924123, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.DBool, (uint)10318276, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("namespaceUri", XmlManagedMsg.PrimitiveType.DString, (uint)4929041, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("commented", XmlManagedMsg.PrimitiveType.DBool, (uint)14933822, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("height", XmlManagedMsg.PrimitiveType.DInt32, (uint)3707175, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("serviceLocation", XmlManagedMsg.PrimitiveType.DString, (uint)11158922, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("variables", XmlManagedMsg.PrimitiveType.DString, (uint)1408375, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.DInt64, (uint)5144296, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("repeatUntil", XmlManagedMsg.PrimitiveType.DString, (uint)11053699, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("breakpoint", XmlManagedMsg.PrimitiveType.DBool, (uint)10404849, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.DString, (uint)5188092, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("skipAttempt", XmlManagedMsg.PrimitiveType.DBool, (uint)16590926, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.DString, (uint)3373707, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("width", XmlManagedMsg.PrimitiveType.DInt32, (uint)12463558, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("x", XmlManagedMsg.PrimitiveType.DInt32, (uint)120, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("y", XmlManagedMsg.PrimitiveType.DInt32, (uint)121, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("style", XmlManagedMsg.PrimitiveType.DString, (uint)9117105, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("restartInterval", XmlManagedMsg.PrimitiveType.DInt32, (uint)13199348, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.Class, (uint)1181586, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("onExit", XmlManagedMsg.PrimitiveType.Class, (uint)10040221, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("inputs", XmlManagedMsg.PrimitiveType.DString, (uint)7315945, true, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("superProcess", XmlManagedMsg.PrimitiveType.Class, (uint)8386164, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("activitySchema", XmlManagedMsg.PrimitiveType.Class, (uint)871824, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("transition", XmlManagedMsg.PrimitiveType.Class, (uint)3894613, true, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("onEnter", XmlManagedMsg.PrimitiveType.Class, (uint)8969273, false, false));
-	msgdef.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.Class, (uint)13471027, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("schema", XmlManagedMsg.PrimitiveType.DString, 14759329, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("maxRestarts", XmlManagedMsg.PrimitiveType.DInt32, 756168, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.DString, 2872941, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("interactive", XmlManagedMsg.PrimitiveType.DBool, 15388386, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("originalStyle", XmlManagedMsg.PrimitiveType.DString, 6823520, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("jobMode", XmlManagedMsg.PrimitiveType.DBool, 4727552, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.DString, 3507196, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("webProperties", XmlManagedMsg.PrimitiveType.DString, 2759591, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.DInt32, 11488609, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("waitSetting", XmlManagedMsg.PrimitiveType.DBool, 13924123, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.DBool, 10318276, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("namespaceUri", XmlManagedMsg.PrimitiveType.DString, 4929041, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("commented", XmlManagedMsg.PrimitiveType.DBool, 14933822, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("height", XmlManagedMsg.PrimitiveType.DInt32, 3707175, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("serviceLocation", XmlManagedMsg.PrimitiveType.DString, 11158922, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("variables", XmlManagedMsg.PrimitiveType.DString, 1408375, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.DInt64, 5144296, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("repeatUntil", XmlManagedMsg.PrimitiveType.DString, 11053699, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("breakpoint", XmlManagedMsg.PrimitiveType.DBool, 10404849, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.DString, 5188092, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("skipAttempt", XmlManagedMsg.PrimitiveType.DBool, 16590926, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.DString, 3373707, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("width", XmlManagedMsg.PrimitiveType.DInt32, 12463558, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("x", XmlManagedMsg.PrimitiveType.DInt32, 120, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("y", XmlManagedMsg.PrimitiveType.DInt32, 121, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("style", XmlManagedMsg.PrimitiveType.DString, 9117105, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("restartInterval", XmlManagedMsg.PrimitiveType.DInt32, 13199348, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.Class, 1181586, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("onExit", XmlManagedMsg.PrimitiveType.Class, 10040221, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("inputs", XmlManagedMsg.PrimitiveType.DString, 7315945, true, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("superProcess", XmlManagedMsg.PrimitiveType.Class, 8386164, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("activitySchema", XmlManagedMsg.PrimitiveType.Class, 871824, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("transition", XmlManagedMsg.PrimitiveType.Class, 3894613, true, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("onEnter", XmlManagedMsg.PrimitiveType.Class, 8969273, false, false));
+	msgdef.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.Class, 13471027, false, false));
 	return msgdef;
 }
 /// <summary>

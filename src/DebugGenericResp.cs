@@ -644,7 +644,7 @@ namespace WorkflowMsg
 				{
 					if ((fieldId == 542350))
 					{
-						return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(542350)), false, false);
+						return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.MESSAGE, 542350, false, false);
 					}
 					
 					break;
@@ -653,7 +653,7 @@ namespace WorkflowMsg
 				{
 					if ((fieldId == 3817041))
 					{
-						return new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.STRING, ((uint)(3817041)), false, false);
+						return new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.STRING, 3817041, false, false);
 					}
 					
 					break;
@@ -662,13 +662,13 @@ namespace WorkflowMsg
 				{
 					if ((fieldId == 633272))
 					{
-						return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT64, ((uint)(633272)), false, false);
+						return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT64, 633272, false, false);
 					}
 					else
 					{
 						if ((fieldId == 12619562))
 						{
-							return new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.STRING, ((uint)(12619562)), false, false);
+							return new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.STRING, 12619562, false, false);
 						}
 					}
 					
@@ -678,13 +678,13 @@ namespace WorkflowMsg
 				{
 					if ((fieldId == 1824703))
 					{
-						return new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(1824703)), false, false);
+						return new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.MESSAGE, 1824703, false, false);
 					}
 					else
 					{
 						if ((fieldId == 10268693))
 						{
-							return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, ((uint)(10268693)), false, false);
+							return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false);
 						}
 					}
 					
@@ -694,7 +694,7 @@ namespace WorkflowMsg
 				{
 					if ((fieldId == 13027414))
 					{
-						return new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(13027414)), false, false);
+						return new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.INT32, 13027414, false, false);
 					}
 					
 					break;
@@ -705,7 +705,7 @@ namespace WorkflowMsg
 					{
 						// BYTES rather than STRING, matching the entry in getAllFields. Keep both
 						// the same if this changes.
-						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.BYTES, ((uint)(12053727)), false, false);
+						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.BYTES, 12053727, false, false);
 					}
 					
 					break;
@@ -714,7 +714,7 @@ namespace WorkflowMsg
 				{
 					if ((fieldId == 1242059))
 					{
-						return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(1242059)), false, false);
+						return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, 1242059, false, false);
 					}
 					
 					break;
@@ -731,15 +731,15 @@ namespace WorkflowMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> lt = base.getAllFields();
-			lt.Add(new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.INT32, ((uint)(13027414)), false, false));
-			lt.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT64, ((uint)(633272)), false, false));
-			lt.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.BYTES, ((uint)(12053727)), false, false));
-			lt.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, ((uint)(10268693)), false, false));
-			lt.Add(new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.STRING, ((uint)(12619562)), false, false));
-			lt.Add(new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.STRING, ((uint)(3817041)), false, false));
-			lt.Add(new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(1824703)), false, false));
-			lt.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(542350)), false, false));
-			lt.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, ((uint)(1242059)), false, false));
+			lt.Add(new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.INT32, 13027414, false, false));
+			lt.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT64, 633272, false, false));
+			lt.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.BYTES, 12053727, false, false));
+			lt.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false));
+			lt.Add(new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.STRING, 12619562, false, false));
+			lt.Add(new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.STRING, 3817041, false, false));
+			lt.Add(new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.MESSAGE, 1824703, false, false));
+			lt.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.MESSAGE, 542350, false, false));
+			lt.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MESSAGE, 1242059, false, false));
 			return lt;
 		}
 		

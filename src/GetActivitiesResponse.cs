@@ -191,7 +191,7 @@ namespace WorkflowMsg
                         case 1784813:
                             // The values here must stay in step with the attributes on activities
                             // and with getAllFields below.
-                            return new XmlManagedMsg.Fdef("activities", (XmlManagedMsg.PrimitiveType)13, (uint)1784813, true, false);
+                            return new XmlManagedMsg.Fdef("activities", XmlManagedMsg.PrimitiveType.Message, 1784813, true, false);
                         default:
                             break;
                     }
@@ -206,7 +206,7 @@ namespace WorkflowMsg
         {
             // Base fields come first, then this class's own.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retrn = base.getAllFields();
-            retrn.Add(new XmlManagedMsg.Fdef("activities", (XmlManagedMsg.PrimitiveType)13, (uint)1784813, true, false));
+            retrn.Add(new XmlManagedMsg.Fdef("activities", XmlManagedMsg.PrimitiveType.Message, 1784813, true, false));
             return retrn;
         }
 
@@ -250,7 +250,7 @@ namespace WorkflowMsg
                     case XmlManagedMsg.AttributeEnum.ProtoContract:
                         return new XmlManagedMsg.ProtoContract();
                     case XmlManagedMsg.AttributeEnum.ProtoClass:
-                        return new XmlManagedMsg.ProtoClass((uint)685386020);
+                        return new XmlManagedMsg.ProtoClass(685386020);
                     case XmlManagedMsg.AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
                     case XmlManagedMsg.AttributeEnum.XmlRoot:

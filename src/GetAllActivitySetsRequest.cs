@@ -164,7 +164,7 @@ namespace WorkflowMsg
                     {
                         case 7332983:
                             // Must agree with the entry added in getAllFields.
-                            return new XmlManagedMsg.Fdef("populateActivities", (XmlManagedMsg.PrimitiveType)11, (uint)7332983, false, false);
+                            return new XmlManagedMsg.Fdef("populateActivities", XmlManagedMsg.PrimitiveType.Bool, 7332983, false, false);
                         default:
                             break;
                     }
@@ -178,7 +178,7 @@ namespace WorkflowMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retrn = base.getAllFields();
-            retrn.Add(new XmlManagedMsg.Fdef("populateActivities", (XmlManagedMsg.PrimitiveType)11, (uint)7332983, false, false));
+            retrn.Add(new XmlManagedMsg.Fdef("populateActivities", XmlManagedMsg.PrimitiveType.Bool, 7332983, false, false));
             return retrn;
         }
     
@@ -220,7 +220,7 @@ namespace WorkflowMsg
                     case XmlManagedMsg.AttributeEnum.ProtoContract:
                         return new XmlManagedMsg.ProtoContract();
                     case XmlManagedMsg.AttributeEnum.ProtoClass:
-                        return new XmlManagedMsg.ProtoClass((uint)687458788);
+                        return new XmlManagedMsg.ProtoClass(687458788);
                     case XmlManagedMsg.AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
                     case XmlManagedMsg.AttributeEnum.XmlRoot:

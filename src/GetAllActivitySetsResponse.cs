@@ -184,7 +184,7 @@ namespace WorkflowMsg
                         case 1382400:
                             // Keep in step with the property attributes and the getAllFields
                             // entry.
-                            return new XmlManagedMsg.Fdef("activitySets", (XmlManagedMsg.PrimitiveType)13, (uint)1382400, true, false);
+                            return new XmlManagedMsg.Fdef("activitySets", XmlManagedMsg.PrimitiveType.Message, 1382400, true, false);
                         default:
                             break;
                     }
@@ -199,7 +199,7 @@ namespace WorkflowMsg
         {
             // Base definitions are listed before this class's own field.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retrn = base.getAllFields();
-            retrn.Add(new XmlManagedMsg.Fdef("activitySets", (XmlManagedMsg.PrimitiveType)13, (uint)1382400, true, false));
+            retrn.Add(new XmlManagedMsg.Fdef("activitySets", XmlManagedMsg.PrimitiveType.Message, 1382400, true, false));
             return retrn;
         }
 
@@ -241,7 +241,7 @@ namespace WorkflowMsg
                     case XmlManagedMsg.AttributeEnum.ProtoContract:
                         return new XmlManagedMsg.ProtoContract();
                     case XmlManagedMsg.AttributeEnum.ProtoClass:
-                        return new XmlManagedMsg.ProtoClass((uint)677848972);
+                        return new XmlManagedMsg.ProtoClass(677848972);
                     case XmlManagedMsg.AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
                     case XmlManagedMsg.AttributeEnum.XmlRoot:

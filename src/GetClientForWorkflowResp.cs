@@ -296,7 +296,7 @@ break;
                 case 3 : // errorCode Int32
                     if (10268693 == fieldId) // errorCode
                     {
-                        return new global::XmlManagedMsg.Fdef("errorCode", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)1, /*id*/10268693,
+                        return new global::XmlManagedMsg.Fdef("errorCode", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Int32, /*id*/10268693,
                         /*isListOrMap*/false, /*isMapKey*/false);
                     }
 
@@ -304,7 +304,7 @@ break;
                 case 7 : // errorMessage string
                     if (12053727 == fieldId) // errorMessage
                     {
-                        return new global::XmlManagedMsg.Fdef("errorMessage", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)8, /*id*/12053727,
+                        return new global::XmlManagedMsg.Fdef("errorMessage", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.String, /*id*/12053727,
                         /*isListOrMap*/false, /*isMapKey*/false);
                     }
 
@@ -312,7 +312,7 @@ break;
                 case 9 : // client ClientEntity
                     if (1242059 == fieldId) // client
                     {
-                        return new global::XmlManagedMsg.Fdef("client", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)13, /*id*/1242059,
+                        return new global::XmlManagedMsg.Fdef("client", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Message, /*id*/1242059,
                         /*isListOrMap*/false, /*isMapKey*/false);
                     }
 
@@ -328,9 +328,9 @@ break;
             // The base fields come first, then this class's fields. The order here differs from
             // the declaration order.
             var retList = base.getAllFields();
-            retList.Add(new global::XmlManagedMsg.Fdef("errorMessage", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)8, /*id*/12053727, /*isListOrMap*/false, /*isMapKey*/false));
-            retList.Add(new global::XmlManagedMsg.Fdef("errorCode", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)1, /*id*/10268693, /*isListOrMap*/false, /*isMapKey*/false));
-            retList.Add(new global::XmlManagedMsg.Fdef("client", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)13, /*id*/1242059, /*isListOrMap*/false, /*isMapKey*/false));
+            retList.Add(new global::XmlManagedMsg.Fdef("errorMessage", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.String, /*id*/12053727, /*isListOrMap*/false, /*isMapKey*/false));
+            retList.Add(new global::XmlManagedMsg.Fdef("errorCode", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Int32, /*id*/10268693, /*isListOrMap*/false, /*isMapKey*/false));
+            retList.Add(new global::XmlManagedMsg.Fdef("client", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Message, /*id*/1242059, /*isListOrMap*/false, /*isMapKey*/false));
             return retList;
         }
 

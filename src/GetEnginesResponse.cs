@@ -183,7 +183,7 @@ break;
                 case 2 : // clients * ClientEntity
                     if (4949512 == fieldId) // clients
                     {
-                        return new global::XmlManagedMsg.Fdef("clients", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)13, /*id*/4949512,
+                        return new global::XmlManagedMsg.Fdef("clients", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Message, /*id*/4949512,
                         /*isListOrMap*/true, /*isMapKey*/false);
                     }
 
@@ -197,7 +197,7 @@ break;
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
         {
             var retList = base.getAllFields();
-            retList.Add(new global::XmlManagedMsg.Fdef("clients", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)13, /*id*/4949512, /*isListOrMap*/true, /*isMapKey*/false));
+            retList.Add(new global::XmlManagedMsg.Fdef("clients", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Message, /*id*/4949512, /*isListOrMap*/true, /*isMapKey*/false));
             return retList;
         }
 

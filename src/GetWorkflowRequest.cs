@@ -280,7 +280,7 @@ break;
                 case 3 : // workflow WorkflowEntity
                     if (1824703 == fieldId) // workflow
                     {
-                        return new global::XmlManagedMsg.Fdef("workflow", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)13, /*id*/1824703,
+                        return new global::XmlManagedMsg.Fdef("workflow", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Message, /*id*/1824703,
                         /*isListOrMap*/false, /*isMapKey*/false);
                     }
 
@@ -288,7 +288,7 @@ break;
                 case 4 : // version Int32
                     if (16063704 == fieldId) // version
                     {
-                        return new global::XmlManagedMsg.Fdef("version", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)1, /*id*/16063704,
+                        return new global::XmlManagedMsg.Fdef("version", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Int32, /*id*/16063704,
                         /*isListOrMap*/false, /*isMapKey*/false);
                     }
 
@@ -296,7 +296,7 @@ break;
                 case 8 : // exportOnly Boolean
                     if (7712128 == fieldId) // exportOnly
                     {
-                        return new global::XmlManagedMsg.Fdef("exportOnly", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)11, /*id*/7712128,
+                        return new global::XmlManagedMsg.Fdef("exportOnly", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Bool, /*id*/7712128,
                         /*isListOrMap*/false, /*isMapKey*/false);
                     }
 
@@ -312,9 +312,9 @@ break;
             // Base fields come first. This class's fields follow in an order different from their
             // declaration.
             var retList = base.getAllFields();
-            retList.Add(new global::XmlManagedMsg.Fdef("exportOnly", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)11, /*id*/7712128, /*isListOrMap*/false, /*isMapKey*/false));
-            retList.Add(new global::XmlManagedMsg.Fdef("version", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)1, /*id*/16063704, /*isListOrMap*/false, /*isMapKey*/false));
-            retList.Add(new global::XmlManagedMsg.Fdef("workflow", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)13, /*id*/1824703, /*isListOrMap*/false, /*isMapKey*/false));
+            retList.Add(new global::XmlManagedMsg.Fdef("exportOnly", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Bool, /*id*/7712128, /*isListOrMap*/false, /*isMapKey*/false));
+            retList.Add(new global::XmlManagedMsg.Fdef("version", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Int32, /*id*/16063704, /*isListOrMap*/false, /*isMapKey*/false));
+            retList.Add(new global::XmlManagedMsg.Fdef("workflow", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Message, /*id*/1824703, /*isListOrMap*/false, /*isMapKey*/false));
             return retList;
         }
 

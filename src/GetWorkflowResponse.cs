@@ -278,7 +278,7 @@ break;
                 case 3 : // errorCode Int32
                     if (10268693 == fieldId) // errorCode
                     {
-                        return new global::XmlManagedMsg.Fdef("errorCode", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)1, /*id*/10268693,
+                        return new global::XmlManagedMsg.Fdef("errorCode", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Int32, /*id*/10268693,
                         /*isListOrMap*/false, /*isMapKey*/false);
                     }
 
@@ -286,7 +286,7 @@ break;
                 case 7 : // errorMessage string
                     if (12053727 == fieldId) // errorMessage
                     {
-                        return new global::XmlManagedMsg.Fdef("errorMessage", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)8, /*id*/12053727,
+                        return new global::XmlManagedMsg.Fdef("errorMessage", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.String, /*id*/12053727,
                         /*isListOrMap*/false, /*isMapKey*/false);
                     }
 
@@ -294,7 +294,7 @@ break;
                 case 9 : // container WorkflowContainer
                     if (8473729 == fieldId) // container
                     {
-                        return new global::XmlManagedMsg.Fdef("container", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)13, /*id*/8473729,
+                        return new global::XmlManagedMsg.Fdef("container", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Message, /*id*/8473729,
                         /*isListOrMap*/false, /*isMapKey*/false);
                     }
 
@@ -309,9 +309,9 @@ break;
         {
             // Base fields come first. This class's additions are not in declaration order.
             var retList = base.getAllFields();
-            retList.Add(new global::XmlManagedMsg.Fdef("errorMessage", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)8, /*id*/12053727, /*isListOrMap*/false, /*isMapKey*/false));
-            retList.Add(new global::XmlManagedMsg.Fdef("errorCode", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)1, /*id*/10268693, /*isListOrMap*/false, /*isMapKey*/false));
-            retList.Add(new global::XmlManagedMsg.Fdef("container", /*protoPrimitiveType*/(global::XmlManagedMsg.PrimitiveType)13, /*id*/8473729, /*isListOrMap*/false, /*isMapKey*/false));
+            retList.Add(new global::XmlManagedMsg.Fdef("errorMessage", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.String, /*id*/12053727, /*isListOrMap*/false, /*isMapKey*/false));
+            retList.Add(new global::XmlManagedMsg.Fdef("errorCode", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Int32, /*id*/10268693, /*isListOrMap*/false, /*isMapKey*/false));
+            retList.Add(new global::XmlManagedMsg.Fdef("container", /*protoPrimitiveType*/global::XmlManagedMsg.PrimitiveType.Message, /*id*/8473729, /*isListOrMap*/false, /*isMapKey*/false));
             return retList;
         }
 

@@ -390,7 +390,7 @@ namespace WorkflowMsg
                     switch (fieldId)
                     {
                         case 10209473:
-                            return new XmlManagedMsg.Fdef("executeOnly", (XmlManagedMsg.PrimitiveType)11, (uint)10209473, false, false);
+                            return new XmlManagedMsg.Fdef("executeOnly", XmlManagedMsg.PrimitiveType.Bool, 10209473, false, false);
                         default:
                             break;
                     }
@@ -401,7 +401,7 @@ namespace WorkflowMsg
                         case 14220294:
                             // Object fields use type 13 and bools type 11, the same codes used for
                             // the matching fields in the other messages.
-                            return new XmlManagedMsg.Fdef("filterOptions", (XmlManagedMsg.PrimitiveType)13, (uint)14220294, false, false);
+                            return new XmlManagedMsg.Fdef("filterOptions", XmlManagedMsg.PrimitiveType.Message, 14220294, false, false);
                         default:
                             break;
                     }
@@ -410,7 +410,7 @@ namespace WorkflowMsg
                     switch (fieldId)
                     {
                         case 6102126:
-                            return new XmlManagedMsg.Fdef("folder", (XmlManagedMsg.PrimitiveType)13, (uint)6102126, false, false);
+                            return new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Message, 6102126, false, false);
                         default:
                             break;
                     }
@@ -419,7 +419,7 @@ namespace WorkflowMsg
                     switch (fieldId)
                     {
                         case 4616967:
-                            return new XmlManagedMsg.Fdef("showHidden", (XmlManagedMsg.PrimitiveType)11, (uint)4616967, false, false);
+                            return new XmlManagedMsg.Fdef("showHidden", XmlManagedMsg.PrimitiveType.Bool, 4616967, false, false);
                         default:
                             break;
                     }
@@ -428,7 +428,7 @@ namespace WorkflowMsg
                     switch (fieldId)
                     {
                         case 8473729:
-                            return new XmlManagedMsg.Fdef("container", (XmlManagedMsg.PrimitiveType)13, (uint)8473729, false, false);
+                            return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Message, 8473729, false, false);
                         default:
                             break;
                     }
@@ -444,11 +444,11 @@ namespace WorkflowMsg
             // The order of the entries is fixed: base fields, then the bools, then the object
             // fields, not declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retrn = base.getAllFields();
-            retrn.Add(new XmlManagedMsg.Fdef("showHidden", (XmlManagedMsg.PrimitiveType)11, (uint)4616967, false, false));
-            retrn.Add(new XmlManagedMsg.Fdef("executeOnly", (XmlManagedMsg.PrimitiveType)11, (uint)10209473, false, false));
-            retrn.Add(new XmlManagedMsg.Fdef("container", (XmlManagedMsg.PrimitiveType)13, (uint)8473729, false, false));
-            retrn.Add(new XmlManagedMsg.Fdef("folder", (XmlManagedMsg.PrimitiveType)13, (uint)6102126, false, false));
-            retrn.Add(new XmlManagedMsg.Fdef("filterOptions", (XmlManagedMsg.PrimitiveType)13, (uint)14220294, false, false));
+            retrn.Add(new XmlManagedMsg.Fdef("showHidden", XmlManagedMsg.PrimitiveType.Bool, 4616967, false, false));
+            retrn.Add(new XmlManagedMsg.Fdef("executeOnly", XmlManagedMsg.PrimitiveType.Bool, 10209473, false, false));
+            retrn.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Message, 8473729, false, false));
+            retrn.Add(new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Message, 6102126, false, false));
+            retrn.Add(new XmlManagedMsg.Fdef("filterOptions", XmlManagedMsg.PrimitiveType.Message, 14220294, false, false));
             return retrn;
         }
     
@@ -554,7 +554,7 @@ namespace WorkflowMsg
                     case XmlManagedMsg.AttributeEnum.ProtoContract:
                         return new XmlManagedMsg.ProtoContract();
                     case XmlManagedMsg.AttributeEnum.ProtoClass:
-                        return new XmlManagedMsg.ProtoClass((uint)681478833);
+                        return new XmlManagedMsg.ProtoClass(681478833);
                     case XmlManagedMsg.AttributeEnum.Serializable:
                         return new System.SerializableAttribute();
                     case XmlManagedMsg.AttributeEnum.XmlRoot:

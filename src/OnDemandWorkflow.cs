@@ -747,10 +747,10 @@ namespace WorkflowMsg {
             switch(fieldId%10) {
                 case 0: {
                     if(fieldId == 5381810) {
-                        return new global::XmlManagedMsg.Fdef("submittedBy", global::XmlManagedMsg.PrimitiveType.ENTITY, (uint)5381810, false, false);
+                        return new global::XmlManagedMsg.Fdef("submittedBy", global::XmlManagedMsg.PrimitiveType.ENTITY, 5381810, false, false);
                     }
                     if(fieldId == 12941400) {
-                        return new global::XmlManagedMsg.Fdef("outputFormat", global::XmlManagedMsg.PrimitiveType.ENUM, (uint)12941400, false, true);
+                        return new global::XmlManagedMsg.Fdef("outputFormat", global::XmlManagedMsg.PrimitiveType.ENUM, 12941400, false, true);
                     }
                 }
                 break;
@@ -759,57 +759,57 @@ namespace WorkflowMsg {
                 break;
                 case 2: {
                     if(fieldId == 12619562) {
-                        return new global::XmlManagedMsg.Fdef("contextId", global::XmlManagedMsg.PrimitiveType.STRING, (uint)12619562, false, false);
+                        return new global::XmlManagedMsg.Fdef("contextId", global::XmlManagedMsg.PrimitiveType.STRING, 12619562, false, false);
                     }
                     if(fieldId == 633272) {
-                        return new global::XmlManagedMsg.Fdef("jobId", global::XmlManagedMsg.PrimitiveType.LONG, (uint)633272, false, false);
+                        return new global::XmlManagedMsg.Fdef("jobId", global::XmlManagedMsg.PrimitiveType.LONG, 633272, false, false);
                     }
                 }
                 break;
                 case 3: {
                     if(fieldId == 1824703) {
-                        return new global::XmlManagedMsg.Fdef("workflow", global::XmlManagedMsg.PrimitiveType.ENTITY, (uint)1824703, false, false);
+                        return new global::XmlManagedMsg.Fdef("workflow", global::XmlManagedMsg.PrimitiveType.ENTITY, 1824703, false, false);
                     }
                     if(fieldId == 11548533) {
-                        return new global::XmlManagedMsg.Fdef("waitForResponse", global::XmlManagedMsg.PrimitiveType.BOOL, (uint)11548533, false, false);
+                        return new global::XmlManagedMsg.Fdef("waitForResponse", global::XmlManagedMsg.PrimitiveType.BOOL, 11548533, false, false);
                     }
                     if(fieldId == 14278453) {
-                        return new global::XmlManagedMsg.Fdef("initiatedFrom", global::XmlManagedMsg.PrimitiveType.ENUM, (uint)14278453, false, true);
+                        return new global::XmlManagedMsg.Fdef("initiatedFrom", global::XmlManagedMsg.PrimitiveType.ENUM, 14278453, false, true);
                     }
                     if(fieldId == 8992083) {
-                        return new global::XmlManagedMsg.Fdef("definition", global::XmlManagedMsg.PrimitiveType.ENTITY, (uint)8992083, false, false);
+                        return new global::XmlManagedMsg.Fdef("definition", global::XmlManagedMsg.PrimitiveType.ENTITY, 8992083, false, false);
                     }
                 }
                 break;
                 case 4: {
                     if(fieldId == 11208874) {
-                        return new global::XmlManagedMsg.Fdef("parent", global::XmlManagedMsg.PrimitiveType.ENTITY, (uint)11208874, false, false);
+                        return new global::XmlManagedMsg.Fdef("parent", global::XmlManagedMsg.PrimitiveType.ENTITY, 11208874, false, false);
                     }
                     if(fieldId == 16063704) {
-                        return new global::XmlManagedMsg.Fdef("version", global::XmlManagedMsg.PrimitiveType.INT, (uint)16063704, false, false);
+                        return new global::XmlManagedMsg.Fdef("version", global::XmlManagedMsg.PrimitiveType.INT, 16063704, false, false);
                     }
                 }
                 break;
                 case 5: {
                     if(fieldId == 10504165) {
-                        return new global::XmlManagedMsg.Fdef("subTask", global::XmlManagedMsg.PrimitiveType.ENTITY, (uint)10504165, false, false);
+                        return new global::XmlManagedMsg.Fdef("subTask", global::XmlManagedMsg.PrimitiveType.ENTITY, 10504165, false, false);
                     }
                     if(fieldId == 9920955) {
                         // Passing true in the fourth argument matches the List declaration of
                         // triggers. Its type is STRING because the items are strings.
-                        return new global::XmlManagedMsg.Fdef("triggers", global::XmlManagedMsg.PrimitiveType.STRING, (uint)9920955, true, false);
+                        return new global::XmlManagedMsg.Fdef("triggers", global::XmlManagedMsg.PrimitiveType.STRING, 9920955, true, false);
                     }
                     if(fieldId == 3552645) {
-                        return new global::XmlManagedMsg.Fdef("task", global::XmlManagedMsg.PrimitiveType.STRING, (uint)3552645, false, false);
+                        return new global::XmlManagedMsg.Fdef("task", global::XmlManagedMsg.PrimitiveType.STRING, 3552645, false, false);
                     }
                 }
                 break;
                 case 6: {
                     if(fieldId == 12433906) {
-                        return new global::XmlManagedMsg.Fdef("callerIP", global::XmlManagedMsg.PrimitiveType.STRING, (uint)12433906, false, false);
+                        return new global::XmlManagedMsg.Fdef("callerIP", global::XmlManagedMsg.PrimitiveType.STRING, 12433906, false, false);
                     }
                     if(fieldId == 8816286) {
-                        return new global::XmlManagedMsg.Fdef("options", global::XmlManagedMsg.PrimitiveType.STRING, (uint)8816286, false, false);
+                        return new global::XmlManagedMsg.Fdef("options", global::XmlManagedMsg.PrimitiveType.STRING, 8816286, false, false);
                     }
                 }
                 break;
@@ -821,13 +821,13 @@ namespace WorkflowMsg {
                 break;
                 case 9: {
                     if(fieldId == 11572819) {
-                        return new global::XmlManagedMsg.Fdef("debug", global::XmlManagedMsg.PrimitiveType.BOOL, (uint)11572819, false, false);
+                        return new global::XmlManagedMsg.Fdef("debug", global::XmlManagedMsg.PrimitiveType.BOOL, 11572819, false, false);
                     }
                     if(fieldId == 11488609) {
-                        return new global::XmlManagedMsg.Fdef("timeout", global::XmlManagedMsg.PrimitiveType.INT, (uint)11488609, false, false);
+                        return new global::XmlManagedMsg.Fdef("timeout", global::XmlManagedMsg.PrimitiveType.INT, 11488609, false, false);
                     }
                     if(fieldId == 1242059) {
-                        return new global::XmlManagedMsg.Fdef("client", global::XmlManagedMsg.PrimitiveType.ENTITY, (uint)1242059, false, false);
+                        return new global::XmlManagedMsg.Fdef("client", global::XmlManagedMsg.PrimitiveType.ENTITY, 1242059, false, false);
                     }
                 }
                 break;
@@ -844,24 +844,24 @@ namespace WorkflowMsg {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> res = base.getAllFields();
 			// A new list entry is built on every call, so callers may change the returned list
 			// without affecting later calls.
-			res.Add(new XmlManagedMsg.Fdef("debug", XmlManagedMsg.PrimitiveType.BOOL, (uint)11572819, false, false));
-			res.Add(new XmlManagedMsg.Fdef("waitForResponse", XmlManagedMsg.PrimitiveType.BOOL, (uint)11548533, false, false));
-			res.Add(new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.STRING, (uint)12619562, false, false));
-			res.Add(new XmlManagedMsg.Fdef("initiatedFrom", XmlManagedMsg.PrimitiveType.ENUM, (uint)14278453, false, true));
-			res.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT, (uint)16063704, false, false));
-			res.Add(new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.INT, (uint)11488609, false, false));
-			res.Add(new XmlManagedMsg.Fdef("callerIP", XmlManagedMsg.PrimitiveType.STRING, (uint)12433906, false, false));
-			res.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LONG, (uint)633272, false, false));
-			res.Add(new XmlManagedMsg.Fdef("task", XmlManagedMsg.PrimitiveType.STRING, (uint)3552645, false, false));
-			res.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.STRING, (uint)8816286, false, false));
-			res.Add(new XmlManagedMsg.Fdef("outputFormat", XmlManagedMsg.PrimitiveType.ENUM, (uint)12941400, false, true));
-			res.Add(new XmlManagedMsg.Fdef("submittedBy", XmlManagedMsg.PrimitiveType.ENTITY, (uint)5381810, false, false));
-			res.Add(new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.ENTITY, (uint)11208874, false, false));
-			res.Add(new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.ENTITY, (uint)1824703, false, false));
-			res.Add(new XmlManagedMsg.Fdef("subTask", XmlManagedMsg.PrimitiveType.ENTITY, (uint)10504165, false, false));
-			res.Add(new XmlManagedMsg.Fdef("triggers", XmlManagedMsg.PrimitiveType.STRING, (uint)9920955, true, false));
-			res.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.ENTITY, (uint)1242059, false, false));
-			res.Add(new XmlManagedMsg.Fdef("definition", XmlManagedMsg.PrimitiveType.ENTITY, (uint)8992083, false, false));
+			res.Add(new XmlManagedMsg.Fdef("debug", XmlManagedMsg.PrimitiveType.BOOL, 11572819, false, false));
+			res.Add(new XmlManagedMsg.Fdef("waitForResponse", XmlManagedMsg.PrimitiveType.BOOL, 11548533, false, false));
+			res.Add(new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.STRING, 12619562, false, false));
+			res.Add(new XmlManagedMsg.Fdef("initiatedFrom", XmlManagedMsg.PrimitiveType.ENUM, 14278453, false, true));
+			res.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT, 16063704, false, false));
+			res.Add(new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.INT, 11488609, false, false));
+			res.Add(new XmlManagedMsg.Fdef("callerIP", XmlManagedMsg.PrimitiveType.STRING, 12433906, false, false));
+			res.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LONG, 633272, false, false));
+			res.Add(new XmlManagedMsg.Fdef("task", XmlManagedMsg.PrimitiveType.STRING, 3552645, false, false));
+			res.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.STRING, 8816286, false, false));
+			res.Add(new XmlManagedMsg.Fdef("outputFormat", XmlManagedMsg.PrimitiveType.ENUM, 12941400, false, true));
+			res.Add(new XmlManagedMsg.Fdef("submittedBy", XmlManagedMsg.PrimitiveType.ENTITY, 5381810, false, false));
+			res.Add(new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.ENTITY, 11208874, false, false));
+			res.Add(new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.ENTITY, 1824703, false, false));
+			res.Add(new XmlManagedMsg.Fdef("subTask", XmlManagedMsg.PrimitiveType.ENTITY, 10504165, false, false));
+			res.Add(new XmlManagedMsg.Fdef("triggers", XmlManagedMsg.PrimitiveType.STRING, 9920955, true, false));
+			res.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.ENTITY, 1242059, false, false));
+			res.Add(new XmlManagedMsg.Fdef("definition", XmlManagedMsg.PrimitiveType.ENTITY, 8992083, false, false));
             return res;
         }
 

@@ -742,71 +742,71 @@ namespace WorkflowMsg
 						// Across this class, code 13 is used for the entity fields, 8 for strings,
 						// 5 for the long, 11 for bools and 1 for ints. Keep each field's code the
 						// same here and in getAllFields.
-						return new Fdef("submittedBy", ((PrimitiveType)(13)), 5381810, false, false);
+						return new Fdef("submittedBy", PrimitiveType.Message, 5381810, false, false);
 					}
 					if ((fieldId == 542350)) {
-						return new Fdef("commCell", ((PrimitiveType)(13)), 542350, false, false);
+						return new Fdef("commCell", PrimitiveType.Message, 542350, false, false);
 					}
 					break;
 				case 1:
 					if ((fieldId == 947181)) {
-						return new Fdef("inputXml", ((PrimitiveType)(8)), 947181, false, false);
+						return new Fdef("inputXml", PrimitiveType.String, 947181, false, false);
 					}
 					if ((fieldId == 3817041)) {
-						return new Fdef("sessionId", ((PrimitiveType)(8)), 3817041, false, false);
+						return new Fdef("sessionId", PrimitiveType.String, 3817041, false, false);
 					}
 					break;
 				case 2:
 					if ((fieldId == 12619562)) {
-						return new Fdef("contextId", ((PrimitiveType)(8)), 12619562, false, false);
+						return new Fdef("contextId", PrimitiveType.String, 12619562, false, false);
 					}
 					if ((fieldId == 633272)) {
-						return new Fdef("jobId", ((PrimitiveType)(5)), 633272, false, false);
+						return new Fdef("jobId", PrimitiveType.Int64, 633272, false, false);
 					}
 					if ((fieldId == 3112502)) {
-						return new Fdef("action", ((PrimitiveType)(8)), 3112502, false, false);
+						return new Fdef("action", PrimitiveType.String, 3112502, false, false);
 					}
 					break;
 				case 3:
 					if ((fieldId == 11548533)) {
-						return new Fdef("waitForResponse", ((PrimitiveType)(11)), 11548533, false, false);
+						return new Fdef("waitForResponse", PrimitiveType.Bool, 11548533, false, false);
 					}
 					if ((fieldId == 5049003)) {
-						return new Fdef("okClicked", ((PrimitiveType)(11)), 5049003, false, false);
+						return new Fdef("okClicked", PrimitiveType.Bool, 5049003, false, false);
 					}
 					break;
 				case 4:
 					if ((fieldId == 13027414)) {
-						return new Fdef("processStepId", ((PrimitiveType)(1)), 13027414, false, false);
+						return new Fdef("processStepId", PrimitiveType.Int32, 13027414, false, false);
 					}
 					break;
 				case 5:
 					if ((fieldId == 7314125)) {
-						return new Fdef("interactionId", ((PrimitiveType)(1)), 7314125, false, false);
+						return new Fdef("interactionId", PrimitiveType.Int32, 7314125, false, false);
 					}
 					if ((fieldId == 13627015)) {
-						return new Fdef("flags", ((PrimitiveType)(1)), 13627015, false, false);
+						return new Fdef("flags", PrimitiveType.Int32, 13627015, false, false);
 					}
 					if ((fieldId == 10839735)) {
-						return new Fdef("approved", ((PrimitiveType)(1)), 10839735, false, false);
+						return new Fdef("approved", PrimitiveType.Int32, 10839735, false, false);
 					}
 					break;
 				case 6:
 					if ((fieldId == 10311836)) {
-						return new Fdef("disconnect", ((PrimitiveType)(11)), 10311836, false, false);
+						return new Fdef("disconnect", PrimitiveType.Bool, 10311836, false, false);
 					}
 					break;
 				case 7:
 					if ((fieldId == 15957947)) {
-						return new Fdef("interactionGuid", ((PrimitiveType)(8)), 15957947, false, false);
+						return new Fdef("interactionGuid", PrimitiveType.String, 15957947, false, false);
 					}
 					break;
 				case 9:
 					if ((fieldId == 11488609)) {
-						return new Fdef("timeout", ((PrimitiveType)(1)), 11488609, false, false);
+						return new Fdef("timeout", PrimitiveType.Int32, 11488609, false, false);
 					}
 					if ((fieldId == 1242059)) {
-						return new Fdef("client", ((PrimitiveType)(13)), 1242059, false, false);
+						return new Fdef("client", PrimitiveType.Message, 1242059, false, false);
 					}
 					break;
 			}
@@ -819,23 +819,23 @@ namespace WorkflowMsg
 			// then the three entity fields, which is not the declaration order. Code that depends
 			// on list position sees this order.
 			List<Fdef> retList = base.getAllFields();
-			retList.Add(new Fdef("disconnect", ((PrimitiveType)(11)), 10311836, false, false));
-			retList.Add(new Fdef("interactionId", ((PrimitiveType)(1)), 7314125, false, false));
-			retList.Add(new Fdef("inputXml", ((PrimitiveType)(8)), 947181, false, false));
-			retList.Add(new Fdef("waitForResponse", ((PrimitiveType)(11)), 11548533, false, false));
-			retList.Add(new Fdef("okClicked", ((PrimitiveType)(11)), 5049003, false, false));
-			retList.Add(new Fdef("interactionGuid", ((PrimitiveType)(8)), 15957947, false, false));
-			retList.Add(new Fdef("flags", ((PrimitiveType)(1)), 13627015, false, false));
-			retList.Add(new Fdef("contextId", ((PrimitiveType)(8)), 12619562, false, false));
-			retList.Add(new Fdef("sessionId", ((PrimitiveType)(8)), 3817041, false, false));
-			retList.Add(new Fdef("timeout", ((PrimitiveType)(1)), 11488609, false, false));
-			retList.Add(new Fdef("processStepId", ((PrimitiveType)(1)), 13027414, false, false));
-			retList.Add(new Fdef("jobId", ((PrimitiveType)(5)), 633272, false, false));
-			retList.Add(new Fdef("approved", ((PrimitiveType)(1)), 10839735, false, false));
-			retList.Add(new Fdef("action", ((PrimitiveType)(8)), 3112502, false, false));
-			retList.Add(new Fdef("submittedBy", ((PrimitiveType)(13)), 5381810, false, false));
-			retList.Add(new Fdef("commCell", ((PrimitiveType)(13)), 542350, false, false));
-			retList.Add(new Fdef("client", ((PrimitiveType)(13)), 1242059, false, false));
+			retList.Add(new Fdef("disconnect", PrimitiveType.Bool, 10311836, false, false));
+			retList.Add(new Fdef("interactionId", PrimitiveType.Int32, 7314125, false, false));
+			retList.Add(new Fdef("inputXml", PrimitiveType.String, 947181, false, false));
+			retList.Add(new Fdef("waitForResponse", PrimitiveType.Bool, 11548533, false, false));
+			retList.Add(new Fdef("okClicked", PrimitiveType.Bool, 5049003, false, false));
+			retList.Add(new Fdef("interactionGuid", PrimitiveType.String, 15957947, false, false));
+			retList.Add(new Fdef("flags", PrimitiveType.Int32, 13627015, false, false));
+			retList.Add(new Fdef("contextId", PrimitiveType.String, 12619562, false, false));
+			retList.Add(new Fdef("sessionId", PrimitiveType.String, 3817041, false, false));
+			retList.Add(new Fdef("timeout", PrimitiveType.Int32, 11488609, false, false));
+			retList.Add(new Fdef("processStepId", PrimitiveType.Int32, 13027414, false, false));
+			retList.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
+			retList.Add(new Fdef("approved", PrimitiveType.Int32, 10839735, false, false));
+			retList.Add(new Fdef("action", PrimitiveType.String, 3112502, false, false));
+			retList.Add(new Fdef("submittedBy", PrimitiveType.Message, 5381810, false, false));
+			retList.Add(new Fdef("commCell", PrimitiveType.Message, 542350, false, false));
+			retList.Add(new Fdef("client", PrimitiveType.Message, 1242059, false, false));
 			return retList;
 		}
 		

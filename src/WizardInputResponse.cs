@@ -539,7 +539,7 @@ namespace WorkflowMsg
                             // Entity and form properties are described as TypeStruct, strings as
                             // TypeString, and numbers by their exact width: processStepId is
                             // TypeInt and jobId is TypeLong.
-                            return (new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.TypeStruct, (uint)542350, false, false));
+                            return (new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.TypeStruct, 542350, false, false));
                         default:
                             break;
                     }
@@ -548,7 +548,7 @@ namespace WorkflowMsg
                     switch (fieldId)
                     {
                         case (3817041):
-                            return (new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.TypeString, (uint)3817041, false, false));
+                            return (new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.TypeString, 3817041, false, false));
                         default:
                             break;
                     }
@@ -557,9 +557,9 @@ namespace WorkflowMsg
                     switch (fieldId)
                     {
                         case (633272):
-                            return (new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.TypeLong, (uint)633272, false, false));
+                            return (new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.TypeLong, 633272, false, false));
                         case (12619562):
-                            return (new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.TypeString, (uint)12619562, false, false));
+                            return (new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.TypeString, 12619562, false, false));
                         default:
                             break;
                     }
@@ -568,7 +568,7 @@ namespace WorkflowMsg
                     switch (fieldId)
                     {
                         case (1824703):
-                            return (new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.TypeStruct, (uint)1824703, false, false));
+                            return (new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.TypeStruct, 1824703, false, false));
                         default:
                             break;
                     }
@@ -577,11 +577,11 @@ namespace WorkflowMsg
                     switch (fieldId)
                     {
                         case (13027414):
-                            return (new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.TypeInt, (uint)13027414, false, false));
+                            return (new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.TypeInt, 13027414, false, false));
                         case (11162924):
-                            return (new XmlManagedMsg.Fdef("subject", XmlManagedMsg.PrimitiveType.TypeString, (uint)11162924, false, false));
+                            return (new XmlManagedMsg.Fdef("subject", XmlManagedMsg.PrimitiveType.TypeString, 11162924, false, false));
                         case (12051374):
-                            return (new XmlManagedMsg.Fdef("inputForm", XmlManagedMsg.PrimitiveType.TypeStruct, (uint)12051374, false, false));
+                            return (new XmlManagedMsg.Fdef("inputForm", XmlManagedMsg.PrimitiveType.TypeStruct, 12051374, false, false));
                         default:
                             break;
                     }
@@ -590,7 +590,7 @@ namespace WorkflowMsg
                     switch (fieldId)
                     {
                         case (3507196):
-                            return (new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.TypeString, (uint)3507196, false, false));
+                            return (new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.TypeString, 3507196, false, false));
                         default:
                             break;
                     }
@@ -599,7 +599,7 @@ namespace WorkflowMsg
                     switch (fieldId)
                     {
                         case (1242059):
-                            return (new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.TypeStruct, (uint)1242059, false, false));
+                            return (new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.TypeStruct, 1242059, false, false));
                         default:
                             break;
                     }
@@ -614,16 +614,16 @@ namespace WorkflowMsg
             // Within this type, the order is scalar fields before struct fields, not declaration
             // order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.TypeInt, (uint)13027414, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.TypeLong, (uint)633272, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("subject", XmlManagedMsg.PrimitiveType.TypeString, (uint)11162924, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.TypeString, (uint)3507196, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.TypeString, (uint)12619562, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.TypeString, (uint)3817041, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.TypeStruct, (uint)1824703, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.TypeStruct, (uint)542350, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.TypeStruct, (uint)1242059, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("inputForm", XmlManagedMsg.PrimitiveType.TypeStruct, (uint)12051374, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.TypeInt, 13027414, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.TypeLong, 633272, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("subject", XmlManagedMsg.PrimitiveType.TypeString, 11162924, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.TypeString, 3507196, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.TypeString, 12619562, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.TypeString, 3817041, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.TypeStruct, 1824703, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.TypeStruct, 542350, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.TypeStruct, 1242059, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("inputForm", XmlManagedMsg.PrimitiveType.TypeStruct, 12051374, false, false));
             return (fields);
         }
 

@@ -804,7 +804,7 @@ namespace WorkflowMsg
                         // The last two arguments are false for every field in this class. This
                         // agrees with getMapKeyInstance and getMapValueInstance, which return null
                         // for every field.
-                        return new XmlManagedMsg.Fdef("inputsXml",(XmlManagedMsg.PrimitiveType)8,13369710,false,false);
+                        return new XmlManagedMsg.Fdef("inputsXml",XmlManagedMsg.PrimitiveType.String,13369710,false,false);
                     }
 
                     break;
@@ -813,7 +813,7 @@ namespace WorkflowMsg
                 {
                     if (fieldId == 9016102)
                     {
-                        return new XmlManagedMsg.Fdef("configForm",(XmlManagedMsg.PrimitiveType)13,9016102,false,false);
+                        return new XmlManagedMsg.Fdef("configForm",XmlManagedMsg.PrimitiveType.Message,9016102,false,false);
                     }
 
                     break;
@@ -831,12 +831,12 @@ namespace WorkflowMsg
                 {
                     if (fieldId == 12051374)
                     {
-                        return new XmlManagedMsg.Fdef("inputForm",(XmlManagedMsg.PrimitiveType)13,12051374,false,false);
+                        return new XmlManagedMsg.Fdef("inputForm",XmlManagedMsg.PrimitiveType.Message,12051374,false,false);
                     }
 
                     if (fieldId == 16063704)
                     {
-                        return new XmlManagedMsg.Fdef("version",(XmlManagedMsg.PrimitiveType)2,16063704,false,false);
+                        return new XmlManagedMsg.Fdef("version",XmlManagedMsg.PrimitiveType.UInt32,16063704,false,false);
                     }
 
                     break;
@@ -845,7 +845,7 @@ namespace WorkflowMsg
                 {
                     if (fieldId == 13627015)
                     {
-                        return new XmlManagedMsg.Fdef("flags",(XmlManagedMsg.PrimitiveType)1,13627015,false,false);
+                        return new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.Int32,13627015,false,false);
                     }
 
                     break;
@@ -854,12 +854,12 @@ namespace WorkflowMsg
                 {
                     if (fieldId == 3507196)
                     {
-                        return new XmlManagedMsg.Fdef("description",(XmlManagedMsg.PrimitiveType)8,3507196,false,false);
+                        return new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.String,3507196,false,false);
                     }
 
                     if (fieldId == 1040326)
                     {
-                        return new XmlManagedMsg.Fdef("deployed",(XmlManagedMsg.PrimitiveType)2,1040326,false,false);
+                        return new XmlManagedMsg.Fdef("deployed",XmlManagedMsg.PrimitiveType.UInt32,1040326,false,false);
                     }
 
                     break;
@@ -868,7 +868,7 @@ namespace WorkflowMsg
                 {
                     if (fieldId == 13564427)
                     {
-                        return new XmlManagedMsg.Fdef("inputSchema",(XmlManagedMsg.PrimitiveType)8,13564427,false,false);
+                        return new XmlManagedMsg.Fdef("inputSchema",XmlManagedMsg.PrimitiveType.String,13564427,false,false);
                     }
 
                     break;
@@ -877,7 +877,7 @@ namespace WorkflowMsg
                 {
                     if (fieldId == 1039458)
                     {
-                        return new XmlManagedMsg.Fdef("deployId",(XmlManagedMsg.PrimitiveType)2,1039458,false,false);
+                        return new XmlManagedMsg.Fdef("deployId",XmlManagedMsg.PrimitiveType.UInt32,1039458,false,false);
                     }
 
                     break;
@@ -886,7 +886,7 @@ namespace WorkflowMsg
                 {
                     if (fieldId == 1242059)
                     {
-                        return new XmlManagedMsg.Fdef("client",(XmlManagedMsg.PrimitiveType)13,1242059,false,false);
+                        return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.Message,1242059,false,false);
                     }
 
                     break;
@@ -906,17 +906,17 @@ namespace WorkflowMsg
             // them. Their order here groups fields by type rather than following the property
             // order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = base.getAllFields();
-            result.Add(new XmlManagedMsg.Fdef("inputsXml",(XmlManagedMsg.PrimitiveType)8,13369710,false,false));
-            result.Add(new XmlManagedMsg.Fdef("inputSchema",(XmlManagedMsg.PrimitiveType)8,13564427,false,false));
-            result.Add(new XmlManagedMsg.Fdef("flags",(XmlManagedMsg.PrimitiveType)1,13627015,false,false));
-            result.Add(new XmlManagedMsg.Fdef("description",(XmlManagedMsg.PrimitiveType)8,3507196,false,false));
-            result.Add(new XmlManagedMsg.Fdef("deployed",(XmlManagedMsg.PrimitiveType)2,1040326,false,false));
-            result.Add(new XmlManagedMsg.Fdef("deployId",(XmlManagedMsg.PrimitiveType)2,1039458,false,false));
-            result.Add(new XmlManagedMsg.Fdef("version",(XmlManagedMsg.PrimitiveType)2,16063704,false,false));
+            result.Add(new XmlManagedMsg.Fdef("inputsXml",XmlManagedMsg.PrimitiveType.String,13369710,false,false));
+            result.Add(new XmlManagedMsg.Fdef("inputSchema",XmlManagedMsg.PrimitiveType.String,13564427,false,false));
+            result.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.Int32,13627015,false,false));
+            result.Add(new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.String,3507196,false,false));
+            result.Add(new XmlManagedMsg.Fdef("deployed",XmlManagedMsg.PrimitiveType.UInt32,1040326,false,false));
+            result.Add(new XmlManagedMsg.Fdef("deployId",XmlManagedMsg.PrimitiveType.UInt32,1039458,false,false));
+            result.Add(new XmlManagedMsg.Fdef("version",XmlManagedMsg.PrimitiveType.UInt32,16063704,false,false));
             result.Add(new XmlManagedMsg.Fdef("revision",(XmlManagedMsg.PrimitiveType)6,7649243,false,false));
-            result.Add(new XmlManagedMsg.Fdef("client",(XmlManagedMsg.PrimitiveType)13,1242059,false,false));
-            result.Add(new XmlManagedMsg.Fdef("inputForm",(XmlManagedMsg.PrimitiveType)13,12051374,false,false));
-            result.Add(new XmlManagedMsg.Fdef("configForm",(XmlManagedMsg.PrimitiveType)13,9016102,false,false));
+            result.Add(new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.Message,1242059,false,false));
+            result.Add(new XmlManagedMsg.Fdef("inputForm",XmlManagedMsg.PrimitiveType.Message,12051374,false,false));
+            result.Add(new XmlManagedMsg.Fdef("configForm",XmlManagedMsg.PrimitiveType.Message,9016102,false,false));
             return result;
         }
 

@@ -661,10 +661,10 @@ namespace WorkflowMsg
                     switch (fieldId) 
                     {
                         case 6269011:
-                            return new Fdef("executionDocument", PrimitiveType.STRING, (uint)6269011, false, false);
+                            return new Fdef("executionDocument", PrimitiveType.STRING, 6269011, false, false);
 
                         case 10347491:
-                            return new Fdef("entity", PrimitiveType.CLASSINSTANCE, (uint)10347491, false, false);
+                            return new Fdef("entity", PrimitiveType.CLASSINSTANCE, 10347491, false, false);
 
                     }
                     break;
@@ -673,7 +673,7 @@ namespace WorkflowMsg
                     switch (fieldId) 
                     {
                         case 633272:
-                            return new Fdef("jobId", PrimitiveType.INT64, (uint)633272, false, false);
+                            return new Fdef("jobId", PrimitiveType.INT64, 633272, false, false);
 
                     }
                     break;
@@ -682,10 +682,10 @@ namespace WorkflowMsg
                     switch (fieldId) 
                     {
                         case 1824703:
-                            return new Fdef("workflow", PrimitiveType.CLASSINSTANCE, (uint)1824703, false, false);
+                            return new Fdef("workflow", PrimitiveType.CLASSINSTANCE, 1824703, false, false);
 
                         case 1784813:
-                            return new Fdef("activities", PrimitiveType.CLASSINSTANCE, (uint)1784813, true, false);
+                            return new Fdef("activities", PrimitiveType.CLASSINSTANCE, 1784813, true, false);
 
                     }
                     break;
@@ -694,10 +694,10 @@ namespace WorkflowMsg
                     switch (fieldId) 
                     {
                         case 16063704:
-                            return new Fdef("version", PrimitiveType.INT, (uint)16063704, false, false);
+                            return new Fdef("version", PrimitiveType.INT, 16063704, false, false);
 
                         case 13488114:
-                            return new Fdef("status", PrimitiveType.INT, (uint)13488114, false, false);
+                            return new Fdef("status", PrimitiveType.INT, 13488114, false, false);
 
                     }
                     break;
@@ -706,10 +706,10 @@ namespace WorkflowMsg
                     switch (fieldId) 
                     {
                         case 1408375:
-                            return new Fdef("variables", PrimitiveType.STRING, (uint)1408375, false, false);
+                            return new Fdef("variables", PrimitiveType.STRING, 1408375, false, false);
 
                         case 7315945:
-                            return new Fdef("inputs", PrimitiveType.STRING, (uint)7315945, false, false);
+                            return new Fdef("inputs", PrimitiveType.STRING, 7315945, false, false);
 
                     }
                     break;
@@ -718,7 +718,7 @@ namespace WorkflowMsg
                     switch (fieldId) 
                     {
                         case 12535786:
-                            return new Fdef("processId", PrimitiveType.INT, (uint)12535786, false, false);
+                            return new Fdef("processId", PrimitiveType.INT, 12535786, false, false);
 
                     }
                     break;
@@ -727,10 +727,10 @@ namespace WorkflowMsg
                     switch (fieldId) 
                     {
                         case 15359487:
-                            return new Fdef("children", PrimitiveType.CLASSINSTANCE, (uint)15359487, true, false);
+                            return new Fdef("children", PrimitiveType.CLASSINSTANCE, 15359487, true, false);
 
                         case 1107017:
-                            return new Fdef("commCellId", PrimitiveType.INT, (uint)1107017, false, false);
+                            return new Fdef("commCellId", PrimitiveType.INT, 1107017, false, false);
 
                     }
                     break;
@@ -746,18 +746,18 @@ namespace WorkflowMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fieldDefList = base.getAllFields();
-            fieldDefList.Add(new Fdef("jobId", PrimitiveType.INT64, (uint)633272, false, false));
-            fieldDefList.Add(new Fdef("variables", PrimitiveType.STRING, (uint)1408375, false, false));
-            fieldDefList.Add(new Fdef("processId", PrimitiveType.INT, (uint)12535786, false, false));
-            fieldDefList.Add(new Fdef("inputs", PrimitiveType.STRING, (uint)7315945, false, false));
-            fieldDefList.Add(new Fdef("commCellId", PrimitiveType.INT, (uint)1107017, false, false));
-            fieldDefList.Add(new Fdef("executionDocument", PrimitiveType.STRING, (uint)6269011, false, false));
-            fieldDefList.Add(new Fdef("version", PrimitiveType.INT, (uint)16063704, false, false));
-            fieldDefList.Add(new Fdef("status", PrimitiveType.INT, (uint)13488114, false, false));
-            fieldDefList.Add(new Fdef("workflow", PrimitiveType.CLASSINSTANCE, (uint)1824703, false, false));
-            fieldDefList.Add(new Fdef("children", PrimitiveType.CLASSINSTANCE, (uint)15359487, true, false));
-            fieldDefList.Add(new Fdef("activities", PrimitiveType.CLASSINSTANCE, (uint)1784813, true, false));
-            fieldDefList.Add(new Fdef("entity", PrimitiveType.CLASSINSTANCE, (uint)10347491, false, false));
+            fieldDefList.Add(new Fdef("jobId", PrimitiveType.INT64, 633272, false, false));
+            fieldDefList.Add(new Fdef("variables", PrimitiveType.STRING, 1408375, false, false));
+            fieldDefList.Add(new Fdef("processId", PrimitiveType.INT, 12535786, false, false));
+            fieldDefList.Add(new Fdef("inputs", PrimitiveType.STRING, 7315945, false, false));
+            fieldDefList.Add(new Fdef("commCellId", PrimitiveType.INT, 1107017, false, false));
+            fieldDefList.Add(new Fdef("executionDocument", PrimitiveType.STRING, 6269011, false, false));
+            fieldDefList.Add(new Fdef("version", PrimitiveType.INT, 16063704, false, false));
+            fieldDefList.Add(new Fdef("status", PrimitiveType.INT, 13488114, false, false));
+            fieldDefList.Add(new Fdef("workflow", PrimitiveType.CLASSINSTANCE, 1824703, false, false));
+            fieldDefList.Add(new Fdef("children", PrimitiveType.CLASSINSTANCE, 15359487, true, false));
+            fieldDefList.Add(new Fdef("activities", PrimitiveType.CLASSINSTANCE, 1784813, true, false));
+            fieldDefList.Add(new Fdef("entity", PrimitiveType.CLASSINSTANCE, 10347491, false, false));
             return fieldDefList;
         }
 

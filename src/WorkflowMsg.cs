@@ -310,17 +310,17 @@ public class CustomCommandDefinition : ProcessingInfoBase
 			case 3:
 				if(fieldId ==  10870603) 
 				{
-					return new Fdef("command" , PrimitiveType.String, (uint)10870603, false  , false );
+					return new Fdef("command" , PrimitiveType.String, 10870603, false  , false );
 				}
 				break;
 			case 5:
 				if(fieldId ==  7315945) 
 				{
-					return new Fdef("inputs" , PrimitiveType.String, (uint)7315945, false  , false );
+					return new Fdef("inputs" , PrimitiveType.String, 7315945, false  , false );
 				}
 				else if(fieldId ==  9237915) 
 				{
-					return new Fdef("authorized" , PrimitiveType.Boolean, (uint)9237915, false  , false );
+					return new Fdef("authorized" , PrimitiveType.Boolean, 9237915, false  , false );
 				}
 				break;
 		}
@@ -334,9 +334,9 @@ public class CustomCommandDefinition : ProcessingInfoBase
 	{
 		// Inherited fields come first, then this class's fields in declaration order.
 		List<XmlManagedMsg.Fdef> res = base.getAllFields();
-		res.Add(new Fdef("inputs",PrimitiveType.String,(uint)7315945, false, false ));
-		res.Add(new Fdef("authorized",PrimitiveType.Boolean,(uint)9237915, false, false ));
-		res.Add(new Fdef("command",PrimitiveType.String,(uint)10870603, false, false ));
+		res.Add(new Fdef("inputs",PrimitiveType.String,7315945, false, false ));
+		res.Add(new Fdef("authorized",PrimitiveType.Boolean,9237915, false, false ));
+		res.Add(new Fdef("command",PrimitiveType.String,10870603, false, false ));
 		return res;
 	}
 	/// <summary>
@@ -934,43 +934,43 @@ public class CustomRemoteCommandDefinition : ProcessingInfoBase
 			case 3:
 				if(fieldId ==  9026203) 
 				{
-					return new Fdef("password" , PrimitiveType.String, (uint)9026203, false  , false );
+					return new Fdef("password" , PrimitiveType.String, 9026203, false  , false );
 				}
 				else if(fieldId ==  10870603) 
 				{
-					return new Fdef("command" , PrimitiveType.String, (uint)10870603, false  , false );
+					return new Fdef("command" , PrimitiveType.String, 10870603, false  , false );
 				}
 				break;
 			case 4:
 				if(fieldId ==  11303254) 
 				{
-					return new Fdef("arguments" , PrimitiveType.String, (uint)11303254, false  , false );
+					return new Fdef("arguments" , PrimitiveType.String, 11303254, false  , false );
 				}
 				break;
 			case 5:
 				if(fieldId ==  7315945) 
 				{
-					return new Fdef("inputs" , PrimitiveType.String, (uint)7315945, false  , false );
+					return new Fdef("inputs" , PrimitiveType.String, 7315945, false  , false );
 				}
 				else if(fieldId ==  9237915) 
 				{
-					return new Fdef("authorized" , PrimitiveType.Boolean, (uint)9237915, false  , false );
+					return new Fdef("authorized" , PrimitiveType.Boolean, 9237915, false  , false );
 				}
 				break;
 			case 6:
 				if(fieldId ==  15106146) 
 				{
-					return new Fdef("startUpPath" , PrimitiveType.String, (uint)15106146, false  , false );
+					return new Fdef("startUpPath" , PrimitiveType.String, 15106146, false  , false );
 				}
 				else if(fieldId ==  3208616) 
 				{
-					return new Fdef("host" , PrimitiveType.String, (uint)3208616, false  , false );
+					return new Fdef("host" , PrimitiveType.String, 3208616, false  , false );
 				}
 				break;
 			case 7:
 				if(fieldId ==  3599307) 
 				{
-					return new Fdef("user" , PrimitiveType.String, (uint)3599307, false  , false );
+					return new Fdef("user" , PrimitiveType.String, 3599307, false  , false );
 				}
 				break;
 		}
@@ -984,14 +984,14 @@ public class CustomRemoteCommandDefinition : ProcessingInfoBase
 	{
 		// Base fields are listed first, then this class's fields in declaration order.
 		List<XmlManagedMsg.Fdef> res = base.getAllFields();
-		res.Add(new Fdef("password",PrimitiveType.String,(uint)9026203, false, false ));
-		res.Add(new Fdef("startUpPath",PrimitiveType.String,(uint)15106146, false, false ));
-		res.Add(new Fdef("inputs",PrimitiveType.String,(uint)7315945, false, false ));
-		res.Add(new Fdef("authorized",PrimitiveType.Boolean,(uint)9237915, false, false ));
-		res.Add(new Fdef("host",PrimitiveType.String,(uint)3208616, false, false ));
-		res.Add(new Fdef("arguments",PrimitiveType.String,(uint)11303254, false, false ));
-		res.Add(new Fdef("user",PrimitiveType.String,(uint)3599307, false, false ));
-		res.Add(new Fdef("command",PrimitiveType.String,(uint)10870603, false, false ));
+		res.Add(new Fdef("password",PrimitiveType.String,9026203, false, false ));
+		res.Add(new Fdef("startUpPath",PrimitiveType.String,15106146, false, false ));
+		res.Add(new Fdef("inputs",PrimitiveType.String,7315945, false, false ));
+		res.Add(new Fdef("authorized",PrimitiveType.Boolean,9237915, false, false ));
+		res.Add(new Fdef("host",PrimitiveType.String,3208616, false, false ));
+		res.Add(new Fdef("arguments",PrimitiveType.String,11303254, false, false ));
+		res.Add(new Fdef("user",PrimitiveType.String,3599307, false, false ));
+		res.Add(new Fdef("command",PrimitiveType.String,10870603, false, false ));
 		return res;
 	}
 	/// <summary>

@@ -174,7 +174,7 @@ namespace WorkflowMsg
                 {
                     // Type code 13 is used for every entity-valued field in these classes. The
                     // first false marks this field as a single value, not a list.
-                    case 1824703: return new Fdef("workflow", (PrimitiveType)13, 1824703u, false, false);
+                    case 1824703: return new Fdef("workflow", PrimitiveType.Message, 1824703u, false, false);
                     default: return base.getFieldDef(fieldId);
                 } break;
                 default: return base.getFieldDef(fieldId);
@@ -186,7 +186,7 @@ namespace WorkflowMsg
         {
             // The base class fields come first, then this class adds its own.
             System.Collections.Generic.List<Fdef> ret = base.getAllFields();
-            ret.Add(new Fdef("workflow", (PrimitiveType)13, 1824703u, false, false));
+            ret.Add(new Fdef("workflow", PrimitiveType.Message, 1824703u, false, false));
             return ret;
         }
 

@@ -170,7 +170,7 @@ namespace WorkflowMsg
                 {
                     // The fourth argument, true, marks history as a list. This matches the
                     // ListAttribute and getElementInstance.
-                    case 4187284: return new Fdef("history", (PrimitiveType)13, 4187284u, true, false);
+                    case 4187284: return new Fdef("history", PrimitiveType.Message, 4187284u, true, false);
                     default: return base.getFieldDef(fieldId);
                 } break;
                 default: return base.getFieldDef(fieldId);
@@ -182,7 +182,7 @@ namespace WorkflowMsg
         {
             System.Collections.Generic.List<Fdef> ret = base.getAllFields();
             // These values must stay identical to those returned by getFieldDef for 4187284.
-            ret.Add(new Fdef("history", (PrimitiveType)13, 4187284u, true, false));
+            ret.Add(new Fdef("history", PrimitiveType.Message, 4187284u, true, false));
             return ret;
         }
 

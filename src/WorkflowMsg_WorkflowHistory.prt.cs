@@ -393,31 +393,31 @@ namespace WorkflowMsg
                 {
                     // Type code 8 is shared by the string fields, and type code 2 by the uint
                     // fields below.
-                    case 1264032: return new Fdef("workflowComment", (PrimitiveType)8, 1264032u, false, false);
+                    case 1264032: return new Fdef("workflowComment", PrimitiveType.String, 1264032u, false, false);
                     default: return base.getFieldDef(fieldId);
                 } break;
                 case 3: switch(fieldId)
                 {
-                    case 1824703: return new Fdef("workflow", (PrimitiveType)13, 1824703u, false, false);
-                    case 14227663: return new Fdef("historyId", (PrimitiveType)2, 14227663u, false, false);
+                    case 1824703: return new Fdef("workflow", PrimitiveType.Message, 1824703u, false, false);
+                    case 14227663: return new Fdef("historyId", PrimitiveType.UInt32, 14227663u, false, false);
                     default: return base.getFieldDef(fieldId);
                 } break;
                 case 4: switch(fieldId)
                 {
                     // true marks deployments as a list. This matches the ListAttribute and
                     // getElementInstance.
-                    case 12361294: return new Fdef("deployments", (PrimitiveType)13, 12361294u, true, false);
-                    case 16063704: return new Fdef("version", (PrimitiveType)2, 16063704u, false, false);
+                    case 12361294: return new Fdef("deployments", PrimitiveType.Message, 12361294u, true, false);
+                    case 16063704: return new Fdef("version", PrimitiveType.UInt32, 16063704u, false, false);
                     default: return base.getFieldDef(fieldId);
                 } break;
                 case 6: switch(fieldId)
                 {
-                    case 5144296: return new Fdef("created", (PrimitiveType)2, 5144296u, false, false);
+                    case 5144296: return new Fdef("created", PrimitiveType.UInt32, 5144296u, false, false);
                     default: return base.getFieldDef(fieldId);
                 } break;
                 case 7: switch(fieldId)
                 {
-                    case 3599307: return new Fdef("user", (PrimitiveType)13, 3599307u, false, false);
+                    case 3599307: return new Fdef("user", PrimitiveType.Message, 3599307u, false, false);
                     default: return base.getFieldDef(fieldId);
                 } break;
                 default: return base.getFieldDef(fieldId);
@@ -430,13 +430,13 @@ namespace WorkflowMsg
             // The order of the added fields differs from the order of the properties. This code
             // attaches nothing to that order.
             System.Collections.Generic.List<Fdef> ret = base.getAllFields();
-            ret.Add(new Fdef("workflowComment", (PrimitiveType)8, 1264032u, false, false));
-            ret.Add(new Fdef("historyId", (PrimitiveType)2, 14227663u, false, false));
-            ret.Add(new Fdef("created", (PrimitiveType)2, 5144296u, false, false));
-            ret.Add(new Fdef("version", (PrimitiveType)2, 16063704u, false, false));
-            ret.Add(new Fdef("deployments", (PrimitiveType)13, 12361294u, true, false));
-            ret.Add(new Fdef("workflow", (PrimitiveType)13, 1824703u, false, false));
-            ret.Add(new Fdef("user", (PrimitiveType)13, 3599307u, false, false));
+            ret.Add(new Fdef("workflowComment", PrimitiveType.String, 1264032u, false, false));
+            ret.Add(new Fdef("historyId", PrimitiveType.UInt32, 14227663u, false, false));
+            ret.Add(new Fdef("created", PrimitiveType.UInt32, 5144296u, false, false));
+            ret.Add(new Fdef("version", PrimitiveType.UInt32, 16063704u, false, false));
+            ret.Add(new Fdef("deployments", PrimitiveType.Message, 12361294u, true, false));
+            ret.Add(new Fdef("workflow", PrimitiveType.Message, 1824703u, false, false));
+            ret.Add(new Fdef("user", PrimitiveType.Message, 3599307u, false, false));
             return ret;
         }
 

@@ -233,14 +233,14 @@ namespace WorkflowMsg
             {
                 case 2: switch(fieldId)
                 {
-                    case 11202112: return new Fdef("workflowSchema", (PrimitiveType)13, 11202112u, false, false);
+                    case 11202112: return new Fdef("workflowSchema", PrimitiveType.Message, 11202112u, false, false);
                     default: return base.getFieldDef(fieldId);
                 } break;
                 case 9: switch(fieldId)
                 {
                     // Type code 8 marks the string field. The entity fields use 13.
-                    case 14759329: return new Fdef("schema", (PrimitiveType)8, 14759329u, false, false);
-                    case 5218229: return new Fdef("location", (PrimitiveType)13, 5218229u, false, false);
+                    case 14759329: return new Fdef("schema", PrimitiveType.String, 14759329u, false, false);
+                    case 5218229: return new Fdef("location", PrimitiveType.Message, 5218229u, false, false);
                     default: return base.getFieldDef(fieldId);
                 } break;
                 default: return base.getFieldDef(fieldId);
@@ -252,9 +252,9 @@ namespace WorkflowMsg
         {
             System.Collections.Generic.List<Fdef> ret = base.getAllFields();
             // Must stay identical to the definitions in getFieldDef.
-            ret.Add(new Fdef("schema", (PrimitiveType)8, 14759329u, false, false));
-            ret.Add(new Fdef("workflowSchema", (PrimitiveType)13, 11202112u, false, false));
-            ret.Add(new Fdef("location", (PrimitiveType)13, 5218229u, false, false));
+            ret.Add(new Fdef("schema", PrimitiveType.String, 14759329u, false, false));
+            ret.Add(new Fdef("workflowSchema", PrimitiveType.Message, 11202112u, false, false));
+            ret.Add(new Fdef("location", PrimitiveType.Message, 5218229u, false, false));
             return ret;
         }
 
