@@ -399,7 +399,7 @@ namespace WorkflowMsg
                     switch (fieldId)
                     {
                         case 14220294:
-                            // Object fields use type 13 and bools type 11, the same codes used for
+                            // Object fields use Message and bools Bool, the same kinds used for
                             // the matching fields in the other messages.
                             return new XmlManagedMsg.Fdef("filterOptions", XmlManagedMsg.PrimitiveType.Message, 14220294, false, false);
                         default:

@@ -739,8 +739,8 @@ namespace WorkflowMsg
 			switch((fieldId % 10)) {
 				case 0:
 					if ((fieldId == 5381810)) {
-						// Across this class, code 13 is used for the entity fields, 8 for strings,
-						// 5 for the long, 11 for bools and 1 for ints. Keep each field's code the
+						// Across this class, Message is used for the entity fields, String for strings,
+						// Int64 for the long, Bool for bools and Int32 for ints. Keep each field's kind the
 						// same here and in getAllFields.
 						return new Fdef("submittedBy", PrimitiveType.Message, 5381810, false, false);
 					}

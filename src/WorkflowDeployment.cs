@@ -791,9 +791,9 @@ namespace WorkflowMsg
         /// <returns>Field information instance.</returns>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            // The PrimitiveType codes are kept consistent per property type: 8 for the string
-            // fields, 1 for the int, 2 for the uint fields, 6 for the float and 13 for the object
-            // fields. The same codes are repeated in getAllFields, so a change to one must be
+            // The PrimitiveType kinds are kept consistent per property type: String for the
+            // string fields, Int32 for the int, UInt32 for the uint fields, 6 for the float and
+            // Message for the object fields. The same kinds are repeated in getAllFields, so a change to one must be
             // mirrored in the other.
             switch (fieldId % 10)
             {

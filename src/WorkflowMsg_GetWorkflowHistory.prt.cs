@@ -172,7 +172,7 @@ namespace WorkflowMsg
             {
                 case 3: switch(fieldId)
                 {
-                    // Type code 13 is used for every entity-valued field in these classes. The
+                    // Message is used for every entity-valued field in these classes. The
                     // first false marks this field as a single value, not a list.
                     case 1824703: return new Fdef("workflow", PrimitiveType.Message, 1824703u, false, false);
                     default: return base.getFieldDef(fieldId);

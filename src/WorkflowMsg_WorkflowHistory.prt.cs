@@ -391,7 +391,7 @@ namespace WorkflowMsg
             {
                 case 2: switch(fieldId)
                 {
-                    // Type code 8 is shared by the string fields, and type code 2 by the uint
+                    // String is shared by the string fields, and UInt32 by the uint
                     // fields below.
                     case 1264032: return new Fdef("workflowComment", PrimitiveType.String, 1264032u, false, false);
                     default: return base.getFieldDef(fieldId);

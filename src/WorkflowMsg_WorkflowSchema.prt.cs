@@ -238,7 +238,7 @@ namespace WorkflowMsg
                 } break;
                 case 9: switch(fieldId)
                 {
-                    // Type code 8 marks the string field. The entity fields use 13.
+                    // String marks the string field. The entity fields use Message.
                     case 14759329: return new Fdef("schema", PrimitiveType.String, 14759329u, false, false);
                     case 5218229: return new Fdef("location", PrimitiveType.Message, 5218229u, false, false);
                     default: return base.getFieldDef(fieldId);
